@@ -27,7 +27,7 @@ namespace Plugin.ParameterSetting
         ParameterManager parmManager = null;
         string parmRootFolder = ".\\Config\\ProductionSetting\\Parameter\\";
 
-        private string ParamName { get; set; } = string.Empty;
+        public string ParamName { get; set; } = string.Empty;
         
         public Form_ParamEdit()
         {

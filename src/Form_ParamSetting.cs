@@ -279,6 +279,7 @@ namespace Plugin.ParameterSetting
             {
                 Form_ParamEdit ParmEdit = new Form_ParamEdit();
                 ParmEdit.Text = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg39"];
+                ParmEdit.ParamName = settingName;
                 DialogResult res = ParmEdit.ShowDialog();
                 if (res == DialogResult.OK)
                 {
@@ -350,6 +351,7 @@ namespace Plugin.ParameterSetting
                 var SelecteParm = parmManager.Parameters.Find((parm) => parm.ID == Row.Cells["ID"].Value.ToString());
                 Form_ParamEdit ParmEdit = new Form_ParamEdit();
                 ParmEdit.Text = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg40"];
+                ParmEdit.ParamName = settingName;
                 // The dialog is handed the same object that the list holds, so edits made in the
                 // dialog may reach the list before OK is pressed.
                 ParmEdit.Parm = SelecteParm;

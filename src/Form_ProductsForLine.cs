@@ -719,11 +719,11 @@ namespace Plugin.ParameterSetting
                         // master name. Any master row for this line and model is renamed.
                         UpdateMaster_SetTable(frmNew.ProductInfo.Name);
                     }
-                    // The entry is replaced before EditTestItem runs, so both arguments are the
-                    // new ProductInfo. The callback above still reads the old name through
-                    // ProductInfo compared with Products[Index] as they stand when it runs.
-                    productManager.Products[Index] = frmNew.ProductInfo;
+                    // The entry is replaced after EditTestItem runs, so EditTestItem gets the old
+                    // entry and the new ProductInfo, and the callback above still reads the old
+                    // name from Products[Index] when it runs.
                     productManager.EditTestItem(productManager.Products[Index], frmNew.ProductInfo, moveDelect,comLine.Text,CurProduct);
+                    productManager.Products[Index] = frmNew.ProductInfo;
 
 
                     productManager.SaveProducts();
@@ -1181,9 +1181,9 @@ namespace Plugin.ParameterSetting
                                 }
                             }
                             ltsApi1.DisConnect();
-                            // Runs on the worker thread. With a master recorded it opens the
+                            // Invoked on the UI thread. With a master recorded it opens the
                             // master dialog, otherwise it shows a toast.
-                            Load_MasterInterface();
+                            this.Invoke(new Action(Load_MasterInterface));
                         }
                         catch (Exception ex)
                         {

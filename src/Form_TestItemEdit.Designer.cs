@@ -43,6 +43,7 @@ namespace Plugin.ParameterSetting
         public Form_TestItemEdit(int Mode)
         {
             this.InitializeComponent();
+            mode = Mode;
 
         }
         public TestItem TestItemInfo

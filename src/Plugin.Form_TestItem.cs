@@ -7,19 +7,13 @@ using DevComponents.DotNetBar.Keyboard;
 using DevComponents.DotNetBar.SuperGrid;
 using ParameterHelper;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using Plugin.ParameterSetting.Common;
 using dalveLix.CommonLibs;
-using DevComponents.DotNetBar.SuperGrid.Primitives;
-using LTSCADAApi.Forms;
-using LTSCADAApi.Data;
-using LTSCADAApi.Methods;
 using UserInfo;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using LSMSInterface;
 using CommonHMI.Framework.SystemSetting;
-using CommonLibs;
 using ConfigManage;
 using OfficeNpoiHelper;
 
@@ -370,6 +364,7 @@ namespace Plugin.ParameterSetting
                 form.Text = MultiLanguage.LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg49"];
 
                 form.ProdcurrentName = currentclickname;
+                form.TestmenuName = settingName;
                 DialogResult res = form.ShowDialog();
                 if (res == DialogResult.OK)
                 {
