@@ -345,7 +345,7 @@ namespace DevComponents.Editors
     /// <summary>An item of a ComboBoxEx, shown by its Text.</summary>
     public class ComboItem
     {
-        public string Text { get; set; }
+        public string Text { get; set; } = string.Empty;
 
         public override string ToString()
         {
