@@ -422,7 +422,6 @@ namespace Plugin.ParameterSetting
             this.BtnEditParm.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.BtnEditParm.BackColor = System.Drawing.SystemColors.Control;
             this.BtnEditParm.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
-            this.BtnEditParm.Enabled = false;
             this.BtnEditParm.Image = ((System.Drawing.Image)(resources.GetObject("BtnEditParm.Image")));
             this.BtnEditParm.Location = new System.Drawing.Point(108, 2);
             this.BtnEditParm.Name = "BtnEditParm";
