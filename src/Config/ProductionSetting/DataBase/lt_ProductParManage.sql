@@ -10,3 +10,8 @@ CREATE TABLE tb_Parameter (ID TEXT, LineName TEXT, WorkStationName TEXT, Product
     Name TEXT, ShowName TEXT, ParmType TEXT, ParmValue TEXT, Unit TEXT, Source TEXT, Describe TEXT);
 CREATE TABLE tb_EditRecord (LineID TEXT, ProductID TEXT, StationID TEXT, ParmName TEXT, EditInfo TEXT, EditTime TEXT);
 CREATE TABLE tb_MasterInfo (LineID TEXT, ProductID TEXT, MasterName TEXT, CreateTime TEXT);
+-- A renamed model keeps its stations and their parameters (both stored under the model's name).
+CREATE TRIGGER tr_WorkStation_Rename AFTER UPDATE OF Name ON tb_WorkStation BEGIN
+    UPDATE tb_ProductModel SET WorkStationName=new.Name WHERE WorkStationName=old.Name;
+    UPDATE tb_Parameter SET WorkStationName=new.Name WHERE WorkStationName=old.Name;
+END;
