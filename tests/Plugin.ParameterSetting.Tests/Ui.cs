@@ -38,6 +38,8 @@ namespace Plugin.ParameterSetting.Tests
             Set("ComputerType", "client");
             Set("IsLineModelChange", "true");
             Set("SingleDownLoad", "true");
+            // As in a new host process: only screens that read DateStoreType set it.
+            ParameterHelper.Config.ConfigCommon.dateType = ParameterHelper.Config.DateStoreType.文件;
             timer.Tick += Answer;
             timer.Start();
         }
@@ -74,7 +76,8 @@ namespace Plugin.ParameterSetting.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Modal || !form.Visible || !seen.Add(form)) continue;
+                // A plain Form is LTBaseForm.Waiting's wait window: it closes itself when its work ends.
+                if (!form.Modal || !form.Visible || form.GetType() == typeof(Form) || !seen.Add(form)) continue;
                 FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null) Messages.Add((string)text.GetValue(form));
                 // Unexpected dialogs are closed, so a failing test ends instead of waiting.
@@ -137,7 +140,10 @@ namespace Plugin.ParameterSetting.Tests
         /// <summary>Types a path into a file dialog and confirms it.</summary>
         public static Action<Form> FileName(string path) => form =>
         {
-            form.Controls.OfType<ComboBox>().First().Text = path;
+            // Mono's dialog opens in the folder used last and refuses any name while that folder is gone: go home first.
+            Control home = form.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).First(c => c.Text == "Personal");
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(home, new object[] { EventArgs.Empty });
+            form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
             form.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
         };
 
