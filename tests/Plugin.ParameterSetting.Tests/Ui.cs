@@ -19,7 +19,7 @@ namespace Plugin.ParameterSetting.Tests
         private static readonly string Home = AppDomain.CurrentDomain.BaseDirectory;
         private readonly string previous = Environment.CurrentDirectory;
         private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
-        private readonly HashSet<Form> seen = new HashSet<Form>();
+        private readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
         private readonly Timer timer = new Timer { Interval = 50 };
 
         /// <summary>Texts of the message boxes that were shown, in order.</summary>
@@ -77,7 +77,10 @@ namespace Plugin.ParameterSetting.Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 // A plain Form is LTBaseForm.Waiting's wait window: it closes itself when its work ends.
-                if (!form.Modal || !form.Visible || form.GetType() == typeof(Form) || !seen.Add(form)) continue;
+                if (!form.Modal || !form.Visible || form.GetType() == typeof(Form)) continue;
+                // A dialog its answer left open is closed after 10 s, so the test fails instead of hanging.
+                if (seen.ContainsKey(form)) { if (DateTime.Now > seen[form].AddSeconds(10)) form.Close(); continue; }
+                seen[form] = DateTime.Now;
                 FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null) Messages.Add((string)text.GetValue(form));
                 // Unexpected dialogs are closed, so a failing test ends instead of waiting.
@@ -135,7 +138,7 @@ namespace Plugin.ParameterSetting.Tests
         public static readonly Action<Form> Ok = Reply("OK");
 
         /// <summary>Fills a dialog of type T; the filler clicks its OK button itself.</summary>
-        public static Action<Form> Dialog<T>(Action<T> fill) where T : Form => form => fill((T)form);
+        public static Action<Form> Dialog<T>(Action<T> fill) where T : Form => form => { if (form is T t) fill(t); else form.Close(); };
 
         /// <summary>Types a path into a file dialog and confirms it.</summary>
         public static Action<Form> FileName(string path) => form =>
