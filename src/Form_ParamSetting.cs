@@ -309,7 +309,7 @@ namespace Plugin.ParameterSetting
                 // The rows are removed from the stored list one by one, matched by ParmName. The
                 // grid is rebuilt after each removal, so the remaining selected rows refer to rows
                 // that are no longer shown.
-                if (SGParams.PrimaryGrid.SelectedRows == null) {
+                if (SGParams.PrimaryGrid.SelectedRowCount == 0) {
                     MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg6"]);
                     return;
                 }
@@ -340,7 +340,7 @@ namespace Plugin.ParameterSetting
         {
             try
             {
-                if (SGParams.PrimaryGrid.SelectedRows == null)
+                if (SGParams.PrimaryGrid.SelectedRowCount == 0)
                 {
                     MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg8"]);
                     return;

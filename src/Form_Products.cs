@@ -240,9 +240,8 @@ namespace Plugin.ParameterSetting
                     return;
                 }
 
-                // Only a null collection is refused here; an empty selection runs the loop zero
-                // times and still saves.
-                if (SGParams.PrimaryGrid.SelectedRows == null)
+                // An empty selection is refused here.
+                if (SGParams.PrimaryGrid.SelectedRowCount == 0)
                 {
                     MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg6"]);
                     return;
@@ -283,7 +282,7 @@ namespace Plugin.ParameterSetting
                     return;
                 }
 
-                if (SGParams.PrimaryGrid.SelectedRows == null)
+                if (SGParams.PrimaryGrid.SelectedRowCount == 0)
                 {
                     MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg8"]);
                     return;
@@ -374,10 +373,13 @@ namespace Plugin.ParameterSetting
                     }
 
                     // Replaces the product at the same index, so list order is kept after a
-                    // rename.
+                    // rename; the product is selected and loaded again, so the grid saves to the
+                    // file under its new name.
                     productManager.Products[pos] = Frm.ProductInfo;
                     productManager.SaveProducts();
                     RefershProduct();
+                    ListProducts.SelectedIndex = pos;
+                    ListProducts_ItemClick(ListProducts, EventArgs.Empty);
 
                     
                     
@@ -408,12 +410,18 @@ namespace Plugin.ParameterSetting
 
                 RefershProduct();
                 productManager.SaveProducts();              
+                // Its parameters leave the grid, so no later cell edit writes its file again.
+                SGParams.PrimaryGrid.Rows.Clear();
 
                 //删除参数设置文件
 
                 if (File.Exists(ParamFile(ProductName)))
                 {
                     File.Delete(ParamFile(ProductName));
+                }
+                if (File.Exists(TestItemFile(ProductName)))
+                {
+                    File.Delete(TestItemFile(ProductName));
                 }
             }
             catch (Exception ex)

@@ -729,8 +729,10 @@ namespace Plugin.ParameterSetting
                     productManager.SaveProducts();
                     RefershStation();
                     // Reselects by position. This is valid because RefershStation keeps the order
-                    // of Products.
+                    // of Products. The station is loaded again, so the grid saves under its new
+                    // name.
                     ListStation.SelectedIndex = Index;
+                    ListProducts_ItemClick(ListStation, EventArgs.Empty);
                 }
             }
             catch (Exception ex)
@@ -768,6 +770,8 @@ namespace Plugin.ParameterSetting
                 int Index = productManager.Products.FindIndex(dut => dut.Name == ProductName);
                 productManager.DelProduct(Index, comLine.Text,CurProduct);
                 RefershStation();
+                // Its parameters leave the grid, so no later cell edit writes them again.
+                SGParams.PrimaryGrid.Rows.Clear();
                 productManager.SaveProducts();
                 if (File.Exists(ParamFile(settingName, ProductName)))
                 {
@@ -937,26 +941,26 @@ namespace Plugin.ParameterSetting
 
                 user = UserUnitySingleton.GetInstanceDAL<IUser>();
                 Dictionary<string, string> UserMap = JsonConvert.DeserializeObject<Dictionary<string, string>>(user.GetLoginUserJson());
-                // A missing CurrentRoleName key throws. The catch then reports it and leaves every
-                // control enabled.
+                // A missing CurrentRoleName key throws. The catch then reports it, and the check
+                // below finds no admin role and disables the editing controls.
                 userRoleName = UserMap["CurrentRoleName"];
-                //设置权限
-                if (!(userRoleName.ToLower() == "admin" || userRoleName == "管理员"))
-                {
-                    SGParams.Enabled = false;
-                    BtnNewParm.Enabled = false;
-                    BtnDelParm.Enabled = false;
-                    BtnEditParm.Enabled = false;
-                    BtnNewDO.Enabled = false;
-                    BtnDelete.Enabled = false;
-                    BtnEdt.Enabled = false;
-                    btnCopyRecipeItemsAll.Enabled = false;
-
-                }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg70"] + ex.Message);
+            }
+            //设置权限
+            if (!(userRoleName?.ToLower() == "admin" || userRoleName == "管理员"))
+            {
+                SGParams.Enabled = false;
+                BtnNewParm.Enabled = false;
+                BtnDelParm.Enabled = false;
+                BtnEditParm.Enabled = false;
+                BtnNewDO.Enabled = false;
+                BtnDelete.Enabled = false;
+                BtnEdt.Enabled = false;
+                btnCopyRecipeItemsAll.Enabled = false;
+
             }
 
 
@@ -1645,9 +1649,7 @@ namespace Plugin.ParameterSetting
             }
             catch(Exception ex)
             {
-                // This rethrow leaves the click handler, unlike the other handlers that show a
-                // message box.
-                throw new Exception(ex.ToString());
+                MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg41"] + ex.Message);
             }
         }
 
@@ -1671,9 +1673,11 @@ namespace Plugin.ParameterSetting
                     ListStation_ItemClick(this, null);
                 });
                 string currentline = comLine.Text;
+                // Read on the UI thread, before the worker starts.
+                string currentModel = ((ListBoxItem)listProducts.SelectedItem).Text;
+                var length = ListStation.Items.Count;
                 Waiting(() =>
                 {
-                    var length = ListStation.Items.Count;
                     // Deletes from the end so the remaining indexes stay valid as items are
                     // removed. The count comes from ListStation, so it must match Products.
                     for(int i = length-1; i >=0; i--)
@@ -1699,11 +1703,10 @@ namespace Plugin.ParameterSetting
                             parmManager.LoadParameters();
                             List<Parameter> curdata = parmManager.Parameters;
 
-                            // The selected model is read from listProducts on the worker thread.
-                            parmManager = new ParameterManager(ParamFile(settingName, ((ListBoxItem)listProducts.SelectedItem).Text));
+                            parmManager = new ParameterManager(ParamFile(settingName, currentModel));
                             parmManager.ProductLineName = currentline;
                             parmManager.ProductModelName = item.Name;
-                            parmManager.WorkStationName = ((ListBoxItem)listProducts.SelectedItem).Text;
+                            parmManager.WorkStationName = currentModel;
                             parmManager.LoadParameters();
                             parmManager.ProductModelName = item.Name;
                             parmManager.AddBulkParm(curdata);

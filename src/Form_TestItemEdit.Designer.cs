@@ -203,6 +203,7 @@ namespace Plugin.ParameterSetting
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg34"] + ex.Message);
+                    return;
                 }
 
                 this.testItem.Offset = this.TBOffset.Text == "" ? 0.00 : Convert.ToDouble(this.TBOffset.Text);

@@ -305,14 +305,13 @@ namespace Plugin.ParameterSetting
         /// </summary>
         private void UpdataTestItems()
         {
-            // Rows are matched to items by name, not by ID, so two items with the same name both
-            // receive values from the rows; a row whose name has no item makes temp null and
-            // throws.
+            // Rows are matched to items by the hidden ID column, as in SGTestItem_CellValueChanged;
+            // a row whose ID has no item makes temp null and throws.
             foreach (GridRow Row in SGTestItem.PrimaryGrid.Rows)
             {
-                // Find returns null when no item has this name, and the next line then throws a
+                // Find returns null when no item has this ID, and the next line then throws a
                 // NullReferenceException.
-                TestItem temp = itemManager.TestItems.Find(item => item.Name == Row.Cells["ItemName"].Value.ToString());
+                TestItem temp = itemManager.TestItems.Find(item => item.ID == Row.Cells["ID"].Value.ToString());
                 temp.Enable = Convert.ToBoolean(Row.Cells["Enable"].Value);
                 temp.LimitDn = Convert.ToDouble(Row.Cells["LimitDn"].Value);
                 temp.LimitUp = Convert.ToDouble(Row.Cells["LimitUp"].Value);
@@ -393,18 +392,16 @@ namespace Plugin.ParameterSetting
                     MessageBox.Show(MultiLanguage.LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg23"]);
                     return;
                 }
-                // SelectedRows is a collection, so this test never catches an empty selection;
-                // with nothing selected the loop simply does nothing.
-                if (SGTestItem.PrimaryGrid.SelectedRows == null)
+                if (SGTestItem.PrimaryGrid.SelectedRowCount == 0)
                 {
                     MessageBox.Show(MultiLanguage.LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg26"]);
                     return;
                 }
                 foreach (GridRow Row in SGTestItem.PrimaryGrid.SelectedRows)
                 {
-                    // Items are located by name; when no item matches, FindIndex returns -1, and
-                    // that value is passed straight to DelTestItem.
-                    int index = itemManager.TestItems.FindIndex(item => item.Name == Row.Cells["ItemName"].Value.ToString());
+                    // Items are located by the row's ID; when no item matches, FindIndex returns
+                    // -1, and that value is passed straight to DelTestItem.
+                    int index = itemManager.TestItems.FindIndex(item => item.ID == Row.Cells["ID"].Value.ToString());
                     itemManager.DelTestItem(index);
                 }
                 RefershTestItem();
@@ -430,13 +427,12 @@ namespace Plugin.ParameterSetting
                     MessageBox.Show(MultiLanguage.LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg23"]);
                     return;
                 }
-                if (SGTestItem.PrimaryGrid.SelectedRows == null)
+                if (SGTestItem.PrimaryGrid.SelectedRowCount == 0)
                 {
                     MessageBox.Show(MultiLanguage.LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg29"]);
                     return;
                 }
-                // Only the first selected row is edited; with no selection, indexing [0] throws
-                // and the catch reports it.
+                // Only the first selected row is edited.
                 GridRow Row = (GridRow)SGTestItem.GetSelectedRows()[0];
                 TestItem temp = itemManager.TestItems.Find(item => item.ID == Row.Cells["ID"].Value.ToString());
                 Form_TestItemEdit form = new Form_TestItemEdit(2);//1.新增一个型号；2：编辑；
@@ -525,21 +521,21 @@ namespace Plugin.ParameterSetting
                 user = UserUnitySingleton.GetInstanceDAL<UserInfo.IUser>();
                 Dictionary<string, string> strDicUserInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(user.GetLoginUserJson());
                 userRoleName = strDicUserInfo["CurrentRoleName"];
-                // Only the role names "admin" (in any letter case) and "管理员" keep editing enabled;
-                // every other role gets a read-only grid and disabled buttons. If reading the
-                // login JSON throws, the catch shows a message and the controls stay enabled.
-                if (userRoleName.ToLower() != "admin" && userRoleName != "管理员")
-                {
-                    SGTestItem.Enabled = false;           //Test项table不是设置用户改为不能进行参数修改
-                    BtnNewTestItem.Enabled = false;
-                    BtnDelTestItem.Enabled = false;
-                    BtnEditTestItem.Enabled = false;
-                    btnCopyTestItemsAll.Enabled = false;
-                }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(MultiLanguage.LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg70"] + ex.Message);
+            }
+            // Only the role names "admin" (in any letter case) and "管理员" keep editing enabled;
+            // every other role, and a login that could not be read, gets a read-only grid and
+            // disabled buttons.
+            if (userRoleName?.ToLower() != "admin" && userRoleName != "管理员")
+            {
+                SGTestItem.Enabled = false;           //Test项table不是设置用户改为不能进行参数修改
+                BtnNewTestItem.Enabled = false;
+                BtnDelTestItem.Enabled = false;
+                BtnEditTestItem.Enabled = false;
+                btnCopyTestItemsAll.Enabled = false;
             }
         }
         /// <summary>

@@ -242,6 +242,10 @@ namespace Plugin.ParameterSetting.Tests
                 Assert.Equal(new[] { "P1=7" }, Parms(ws, "M1", "S1b"));
                 Assert.Empty(Parms(ws, "M1", "S1"));
                 Assert.Equal(new[] { "S1b" }, Query(ws, "SELECT MasterName FROM tb_MasterInfo"));
+                // The grid now saves under the new name.
+                Ui.Type(Grid(screen), "ParmName", "P1", "Value", "8");
+                Assert.Equal(new[] { "P1=8" }, Parms(ws, "M1", "S1b"));
+                Assert.Empty(Parms(ws, "M1", "S1"));
                 Assert.Empty(ws.Messages);
             }
         }
@@ -529,18 +533,19 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L19_OtherRole_GetsReadOnlyStationsAndParameters()
+        public void L19_OtherRoleOrNoRole_GetsReadOnlyStationsAndParameters()
         {
-            using (var ws = new Workspace(storage: "数据库", role: "operator"))
-            {
-                Model(ws, "M1", "S1");
-                Form screen = ws.Open(Screen, "L1");
-                Assert.Equal(new[] { "S1" }, Ui.Texts(Stations(screen)));
-                Assert.False(Grid(screen).Enabled);
-                foreach (string button in new[] { "BtnNewParm", "BtnDelParm", "BtnEditParm", "BtnNewDO", "BtnDelete", "BtnEdt", "btnCopyRecipeItemsAll" })
-                    Assert.False(Ui.Get<Button>(screen, button).Enabled, button);
-                Assert.Empty(ws.Messages);
-            }
+            // null: no role is stored, as when no user is logged in.
+            foreach (string role in new[] { "operator", null })
+                using (var ws = new Workspace(storage: "数据库", role: role))
+                {
+                    Model(ws, "M1", "S1");
+                    Form screen = ws.Open(Screen, "L1");
+                    Assert.Equal(new[] { "S1" }, Ui.Texts(Stations(screen)));
+                    Assert.False(Grid(screen).Enabled);
+                    foreach (string button in new[] { "BtnNewParm", "BtnDelParm", "BtnEditParm", "BtnNewDO", "BtnDelete", "BtnEdt", "btnCopyRecipeItemsAll" })
+                        Assert.False(Ui.Get<Button>(screen, button).Enabled, button);
+                }
         }
 
         [Fact]

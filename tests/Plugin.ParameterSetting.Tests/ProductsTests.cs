@@ -91,6 +91,10 @@ namespace Plugin.ParameterSetting.Tests
                 Assert.Equal("p1", Saved(ws, "C3").Single().Name);
                 Assert.False(File.Exists(oldItems));
                 Assert.Equal("t1", Xml_Serializer.deserialize_from_xml<List<TestItem>>(ws.PathOf(@".\Config\ProductionSetting\TestItem\TestItem_C3.setting")).Single().Name);
+                // The grid now saves to the renamed file.
+                Ui.Type(Ui.Get<SuperGridControl>(screen, "SGParams"), "ParmName", "p1", "Value", "7");
+                Assert.Equal("7", (string)Saved(ws, "C3").Single().ParmValue);
+                Assert.False(File.Exists(ws.PathOf(ParamFile("A1"))));
                 Assert.Empty(ws.Messages);
             }
         }

@@ -221,15 +221,17 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T10_OtherRole_GetsReadOnlyScreen()
+        public void T10_OtherRoleOrNoRole_GetsReadOnlyScreen()
         {
-            using (var ws = new Workspace(role: "操作员"))
-            {
-                Form screen = OpenOn(ws, "A", Num("V1", 0, 5));
-                Assert.False(Grid(screen).Enabled);
-                foreach (string button in new[] { "BtnNewTestItem", "BtnDelTestItem", "BtnEditTestItem", "btnCopyTestItemsAll" })
-                    Assert.False(Ui.Get<ButtonX>(screen, button).Enabled, button);
-            }
+            // null: no role is stored, as when no user is logged in.
+            foreach (string role in new[] { "操作员", null })
+                using (var ws = new Workspace(role: role))
+                {
+                    Form screen = OpenOn(ws, "A", Num("V1", 0, 5));
+                    Assert.False(Grid(screen).Enabled);
+                    foreach (string button in new[] { "BtnNewTestItem", "BtnDelTestItem", "BtnEditTestItem", "btnCopyTestItemsAll" })
+                        Assert.False(Ui.Get<ButtonX>(screen, button).Enabled, button);
+                }
         }
 
         [Fact]
@@ -246,13 +248,14 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void Rule_NumberItem_NeedsBothLimitsInOrderAndNoString()
+        public void Rule_NumberItem_NeedsBothLimitsAsNumbersInOrderAndNoString()
         {
             using (var ws = new Workspace())
             {
                 Form screen = OpenOn(ws, "A");
                 ws.Expect(Ui.Dialog<Form_TestItemEdit>(d =>
                 {
+                    Fill(d, "N1", "Number", "x", "5", "");
                     Fill(d, "N1", "Number", "1", "", "");
                     Fill(d, "N1", "Number", "", "5", "");
                     Fill(d, "N1", "Number", "6", "5", "");
@@ -260,7 +263,8 @@ namespace Plugin.ParameterSetting.Tests
                     Fill(d, "N1", "Number", "5", "5", "");
                 }));
                 ws.Do(() => Ui.Click(screen, "BtnNewTestItem"));
-                Assert.Equal(new[] { Msg(53), Msg(54), Msg(33), Msg(64) }, ws.Messages);
+                Assert.StartsWith(Msg(34), ws.Messages[0]);
+                Assert.Equal(new[] { Msg(53), Msg(54), Msg(33), Msg(64) }, ws.Messages.Skip(1));
                 TestItem saved = Saved(ws, "A").Single();
                 Assert.Equal(new object[] { "N1", 5.0, 5.0, "" }, new object[] { saved.Name, saved.LimitDn, saved.LimitUp, saved.StrValue });
             }

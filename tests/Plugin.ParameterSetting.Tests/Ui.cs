@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -33,7 +34,14 @@ namespace Plugin.ParameterSetting.Tests
             Environment.CurrentDirectory = Dir;
             File.Delete(DataCoreLog);
             Set("DateStoreType", storage);
-            Set("CurrentRoleName", role);
+            // A null role stores none, as when no user is logged in; the Set calls below reload the settings.
+            if (role == null)
+            {
+                Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                config.AppSettings.Settings.Remove("CurrentRoleName");
+                config.Save(ConfigurationSaveMode.Modified);
+            }
+            else Set("CurrentRoleName", role);
             Set("IsRunMes", "false");
             Set("ComputerType", "client");
             Set("IsLineModelChange", "true");
