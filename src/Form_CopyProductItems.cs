@@ -58,7 +58,7 @@ namespace Plugin.ParameterSetting
         /// <summary>
         /// 语言
         /// </summary>
-        public void INTLanageuage()
+        public void INTLanguage()
         {
             try
             {
@@ -86,7 +86,7 @@ namespace Plugin.ParameterSetting
         {
             // This runs outside the try, so a failure here escapes Load instead of reaching the
             // message box below.
-            INTLanageuage();
+            INTLanguage();
             try
             {
                 // Without ProductInfo the name box and product list stay empty, so a confirmed
@@ -509,7 +509,7 @@ namespace Plugin.ParameterSetting
         /// <summary>
         /// 语言
         /// </summary>
-        public void INTLanageuage()
+        public void INTLanguage()
         {
             try
             {
@@ -531,7 +531,7 @@ namespace Plugin.ParameterSetting
         private void Form_CopyPro_Load(object sender, EventArgs e)
         {
             //初始化语言
-            INTLanageuage();
+            INTLanguage();
             //型号显示
             tbModel.Text = CurModel;
             // A null ModelList leaves the combo empty. Items are replaced, not appended.

@@ -30,7 +30,7 @@ namespace Plugin.ParameterSetting
         private String parmRootFolder = ".\\Config\\ProductionSetting\\Parameter\\";
         List<Product> products = new List<Product>();
         public ProductManager productManager = new ParameterHelper.ProductManager();
-        public void INTLanageuage()
+        public void INTLanguage()
         {
             try
             {
@@ -49,7 +49,7 @@ namespace Plugin.ParameterSetting
         }
         private void Form_NewProduct_Load(object sender, EventArgs e)
         {
-            INTLanageuage();
+            INTLanguage();
             try
             {
                 // A non-null ProductInfo set before showing means edit mode: the master flag is

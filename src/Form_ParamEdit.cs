@@ -37,7 +37,7 @@ namespace Plugin.ParameterSetting
         /// Each caption is looked up by its control's Tag. A missing key throws here and is
         /// rethrown with only its message, which Form_ParamEdit_Load then shows.
         /// </summary>
-        public void INTLanageuage()
+        public void INTLanguage()
         {
             try
             {
@@ -61,7 +61,7 @@ namespace Plugin.ParameterSetting
         {
             try
             {
-                INTLanageuage();
+                INTLanguage();
                 // A non-empty Name means an existing entry is being edited, so its values are
                 // shown in the fields. TBDesc holds ShowName and tbShowName holds Describe, the
                 // same pairing BtnOK_Click writes back.

@@ -104,7 +104,7 @@ namespace Plugin.ParameterSetting
                 // example, the name "ST01_Common" gives ...\Parameter\ST01_Common.setting.
                 parmManager = new ParameterManager(QueryItemFile(settingName)) { isCommonParms = true ,ProductLineName= comLine.Text, WorkStationName= comWorkStation.Text };
                 parmManager.LoadParameters();
-                RefershSGParams();
+                RefreshSGParams();
             }
             catch (Exception ex)
             {
@@ -131,10 +131,10 @@ namespace Plugin.ParameterSetting
                 if (e.OldValue == e.NewValue)
                     return;
                 // Rows are matched to parameters by the hidden ID column. A row whose ID has no
-                // match gives a null parameter, which then throws in UpdataParam and is reported
+                // match gives a null parameter, which then throws in UpdateParam and is reported
                 // as an edit failure.
                 Parameter parm = parmManager.Parameters.Find((item) => item.ID == e.GridCell.GridRow["ID"].Value.ToString());
-                UpdataParam(e.GridCell.GridRow, ref parm);
+                UpdateParam(e.GridCell.GridRow, ref parm);
                 Parameter p = null;
                 // EditParm is called with a null reference as its first argument and the edited
                 // parameter as its second; the file is written both before and after the whole
@@ -155,7 +155,7 @@ namespace Plugin.ParameterSetting
         /// </summary>
         /// <param name="gridRow"></param>
         /// <param name="parameter"></param>
-        private void UpdataParam(GridRow gridRow, ref Parameter parameter)
+        private void UpdateParam(GridRow gridRow, ref Parameter parameter)
         {
             parameter.ParmValue = gridRow.Cells["Value"].Value;
         }
@@ -188,7 +188,7 @@ namespace Plugin.ParameterSetting
         /// <summary>
         /// 刷新SGParams行
         /// </summary>
-        private void RefershSGParams()
+        private void RefreshSGParams()
         {
             this.SGParams.PrimaryGrid.Rows.Clear();
             foreach (Parameter Parm in parmManager.Parameters)
@@ -284,7 +284,7 @@ namespace Plugin.ParameterSetting
                 if (res == DialogResult.OK)
                 {
                     parmManager.AddParm(ParmEdit.Parm);
-                    RefershSGParams();
+                    RefreshSGParams();
                 }
                 // Runs even when the dialog is cancelled, so the grid values are copied back and
                 // the file is rewritten either way.
@@ -320,7 +320,7 @@ namespace Plugin.ParameterSetting
                     // FindIndex gives -1 when no parameter has this name, and that value is passed
                     // on to DelParm as it is.
                     parmManager.DelParm(Index);
-                    RefershSGParams();
+                    RefreshSGParams();
                 }
                 UpdateSGParams();
                 parmManager.SaveParameters();
@@ -359,7 +359,7 @@ namespace Plugin.ParameterSetting
                 if (res == DialogResult.OK)
                 {
                     parmManager.EditParm(ref SelecteParm, ParmEdit.Parm);
-                    RefershSGParams();
+                    RefreshSGParams();
                 }
                 UpdateSGParams();
                 parmManager.SaveParameters();
@@ -393,7 +393,7 @@ namespace Plugin.ParameterSetting
                     DevComponents.DotNetBar.ToastNotification.Show(this, "导入成功！");
                     // The grid is rebuilt from the merged list before it is copied back and saved,
                     // so the saved values match what the grid shows.
-                    RefershSGParams();
+                    RefreshSGParams();
                     UpdateSGParams();
                     parmManager.SaveParameters();
                 }

@@ -56,7 +56,7 @@ namespace Plugin.ParameterSetting
 
         ProductManager productManager = new ProductManager();
         ParameterManager parmManager = null;            //设置项管理
-        string testItemFloder = ".\\Config\\ProductionSetting\\TestItem\\";
+        string testItemFolder = ".\\Config\\ProductionSetting\\TestItem\\";
         string parmRootFolder = ".\\Config\\ProductionSetting\\Parameter\\";
 
         private void Form_Products_Load(object sender, EventArgs e)
@@ -68,7 +68,7 @@ namespace Plugin.ParameterSetting
                 productManager.LoadProducts();
                 // Clears the designer's sample items before the real product list is shown.
                 ListProducts.Items.Clear();
-                RefershProduct();
+                RefreshProduct();
 
 
             }
@@ -90,7 +90,7 @@ namespace Plugin.ParameterSetting
                 parmManager = new ParameterManager(ParamFile(ProductName));
 
                 parmManager.LoadParameters();
-                RefershSGParams();
+                RefreshSGParams();
             }
             catch (Exception ex)
             {
@@ -117,7 +117,7 @@ namespace Plugin.ParameterSetting
         /// <summary>
         /// 刷新列表
         /// </summary>
-        private void RefershProduct()
+        private void RefreshProduct()
         {
             ListProducts.Items.Clear();
             foreach (Product dut in productManager.Products)
@@ -158,7 +158,7 @@ namespace Plugin.ParameterSetting
         /// <summary>
         /// 刷新设置项列表
         /// </summary>
-        private void RefershSGParams()
+        private void RefreshSGParams()
         {
             SGParams.PrimaryGrid.Rows.Clear();
 
@@ -215,7 +215,7 @@ namespace Plugin.ParameterSetting
                     // The new setting goes to the end of the list, and the grid is rebuilt from
                     // the list so row order follows list order.
                     parmManager.Parameters.Add(Frm.Parm);
-                    RefershSGParams();
+                    RefreshSGParams();
                 }
 
                 // Runs even when the dialog is cancelled, so any pending grid values are written
@@ -258,7 +258,7 @@ namespace Plugin.ParameterSetting
 
                     parmManager.Parameters.RemoveAt(delindex);
 
-                    RefershSGParams();
+                    RefreshSGParams();
                 }
 
                 UpdateSGParams();
@@ -302,7 +302,7 @@ namespace Plugin.ParameterSetting
                     // Only the local variable is reassigned; the list entry changes only if the
                     // dialog edits the same object it was given.
                     Parm = Frm.Parm;
-                    RefershSGParams();
+                    RefreshSGParams();
                 }
 
                 UpdateSGParams();
@@ -319,7 +319,7 @@ namespace Plugin.ParameterSetting
         {
             // For a product named "A1" this gives
             // ".\Config\ProductionSetting\TestItem\TestItem_A1.setting".
-            return testItemFloder + "TestItem_" + ProductName + ".setting";
+            return testItemFolder + "TestItem_" + ProductName + ".setting";
         }
 
         private void BtnEdt_Click(object sender, EventArgs e)
@@ -377,7 +377,7 @@ namespace Plugin.ParameterSetting
                     // file under its new name.
                     productManager.Products[pos] = Frm.ProductInfo;
                     productManager.SaveProducts();
-                    RefershProduct();
+                    RefreshProduct();
                     ListProducts.SelectedIndex = pos;
                     ListProducts_ItemClick(ListProducts, EventArgs.Empty);
 
@@ -408,7 +408,7 @@ namespace Plugin.ParameterSetting
                 // failed delete leaves an orphan file rather than a product with no file.
                 productManager.Products.RemoveAt(pos);
 
-                RefershProduct();
+                RefreshProduct();
                 productManager.SaveProducts();              
                 // Its parameters leave the grid, so no later cell edit writes its file again.
                 SGParams.PrimaryGrid.Rows.Clear();
@@ -444,7 +444,7 @@ namespace Plugin.ParameterSetting
                     Product NewProductInfo = Frm.ProductInfo;
                     productManager.Products.Add(NewProductInfo);                   
 
-                    RefershProduct();
+                    RefreshProduct();
                     productManager.SaveProducts();
                     
                 }                

@@ -37,7 +37,7 @@ namespace Plugin.ParameterSetting
         private IUser user;
         private ProductManager productManager = new ProductManager();
         private ParameterManager parmManager = null;
-        private string testItemFloder = ".\\Config\\ProductionSetting\\TestItem\\";
+        private string testItemFolder = ".\\Config\\ProductionSetting\\TestItem\\";
         private string parmRootFolder = @".\Config\ProductionSetting\Parameter\";
         private string CurStation = string.Empty;
         private LSMSApi api = new LSMSApi();
@@ -64,8 +64,8 @@ namespace Plugin.ParameterSetting
         /// </summary>
         private int currentindex = -1;//记录当前搜索结果的行号
         /// <summary>
-        /// Set just before RefershSGParams so that one rebuild writes an "导入项" history row for
-        /// every parameter. RefershSGParams then clears it, so later refreshes add no records.
+        /// Set just before RefreshSGParams so that one rebuild writes an "导入项" history row for
+        /// every parameter. RefreshSGParams then clears it, so later refreshes add no records.
         /// </summary>
         private bool newInput = false;//是否是导入的参数，导入的时候统一做一下变更记录
         /// <summary>
@@ -188,7 +188,7 @@ namespace Plugin.ParameterSetting
                 comLine.Text = systemSettingManager.SystemInfo.ProductLineName;
 
 
-                RefershProducts();
+                RefreshProducts();
 
                 // The line selector is shown only on the central-control computer type. On other
                 // computers it stays hidden, but comLine.Text is still set from the settings.
@@ -256,7 +256,7 @@ namespace Plugin.ParameterSetting
                 parmManager.ProductModelName = CurStation;
                 parmManager.WorkStationName = CurProduct;
                 parmManager.LoadParameters();
-                RefershSGParams();
+                RefreshSGParams();
             }
             catch (Exception ex)
             {
@@ -278,7 +278,7 @@ namespace Plugin.ParameterSetting
                 // 在当前listParms找出当前行对应的参数
                 var parm = parmManager.Parameters.Find(item => item.ID == e.GridCell.GridRow["ID"].Value.ToString());
                 #region 2024-5-15记录变更项系统名称、显示名称、描述、值、单位
-                // UpdataParam writes into this same parameter object. The old fields must
+                // UpdateParam writes into this same parameter object. The old fields must
                 // therefore be copied first, or the history would show the new value on both
                 // sides.
                 string pamname = parm.Name;
@@ -291,7 +291,7 @@ namespace Plugin.ParameterSetting
                 #endregion
 
                 //  从数据表中获取控件上的值，更新到parm中
-                UpdataParam(e.GridCell.GridRow, ref parm);
+                UpdateParam(e.GridCell.GridRow, ref parm);
                 //  更新parmManager中的该参数
 
                 ParameterHelper.Parameter tmpParm = null;
@@ -314,7 +314,7 @@ namespace Plugin.ParameterSetting
 
 
         //刷新产品列表
-        private void RefershProducts()
+        private void RefreshProducts()
         {
             try
             {
@@ -363,7 +363,7 @@ namespace Plugin.ParameterSetting
         }
 
         //刷新工站列表
-        private void RefershStation()
+        private void RefreshStation()
         {
             ListStation.Items.Clear();
             foreach (var item in productManager.Products)
@@ -405,7 +405,7 @@ namespace Plugin.ParameterSetting
         /// of the first group are added as top-level rows. Each later group is nested under the
         /// group before it.
         /// </summary>
-        private void RefershSGParams()
+        private void RefreshSGParams()
         {
             SGParams.PrimaryGrid.Rows.Clear();
             List<TreeHelper> treeHelpers = new List<TreeHelper>();
@@ -475,7 +475,7 @@ namespace Plugin.ParameterSetting
             }
         }
         //刷新Params中的值
-        private void UpdataParam(GridRow gridRow, ref Parameter parameter)
+        private void UpdateParam(GridRow gridRow, ref Parameter parameter)
         {
             parameter.ParmValue = gridRow.Cells["Value"].Value;
         }
@@ -532,7 +532,7 @@ namespace Plugin.ParameterSetting
                     editInfo = "新增项,参数名称:" + frmParamEdit.Parm.Name + ";显示名称:" + frmParamEdit.Parm.ShowName + ";设置值:" + frmParamEdit.Parm.ParmValue?.ToString() + ";描述:" + frmParamEdit.Parm.Describe + ";单位:" + frmParamEdit.Parm.Unit;
                     InsertRecord_ToDatable(frmParamEdit.Parm.Name, editInfo);
                     #endregion
-                    RefershSGParams();
+                    RefreshSGParams();
                 }
                 // Runs after the rebuild, so grid values go back into the parameters before the
                 // file is written.
@@ -574,7 +574,7 @@ namespace Plugin.ParameterSetting
                     #endregion
                     parmManager.DelParm(Index);
                 }
-                RefershSGParams();
+                RefreshSGParams();
                 UpdateSGParams();
                 parmManager.SaveParameters();
             }
@@ -629,7 +629,7 @@ namespace Plugin.ParameterSetting
                     // the name it had before.
                     InsertRecord_ToDatable(pamname, editInfo);
                     #endregion
-                    RefershSGParams();
+                    RefreshSGParams();
                 }
                 UpdateSGParams();
                 parmManager.SaveParameters();
@@ -648,7 +648,7 @@ namespace Plugin.ParameterSetting
         /// </summary>
         private string TestItemFile(string name, string ProductName)
         {
-            return testItemFloder + name + "_TestItem_" + ProductName + ".setting";
+            return testItemFolder + name + "_TestItem_" + ProductName + ".setting";
         }
 
 
@@ -727,8 +727,8 @@ namespace Plugin.ParameterSetting
 
 
                     productManager.SaveProducts();
-                    RefershStation();
-                    // Reselects by position. This is valid because RefershStation keeps the order
+                    RefreshStation();
+                    // Reselects by position. This is valid because RefreshStation keeps the order
                     // of Products. The station is loaded again, so the grid saves under its new
                     // name.
                     ListStation.SelectedIndex = Index;
@@ -769,7 +769,7 @@ namespace Plugin.ParameterSetting
                 DeleteMaster_FromTable(ProductName);//2024-7-5从数据表删除master记录
                 int Index = productManager.Products.FindIndex(dut => dut.Name == ProductName);
                 productManager.DelProduct(Index, comLine.Text,CurProduct);
-                RefershStation();
+                RefreshStation();
                 // Its parameters leave the grid, so no later cell edit writes them again.
                 SGParams.PrimaryGrid.Rows.Clear();
                 productManager.SaveProducts();
@@ -841,9 +841,9 @@ namespace Plugin.ParameterSetting
                     }
 
 
-                    RefershStation();
+                    RefreshStation();
 
-                    // Selects the last item because RefershStation lists Products in order and the
+                    // Selects the last item because RefreshStation lists Products in order and the
                     // new station was appended.
                     ListStation.SelectedIndex = ListStation.Items.Count - 1;
                     parmManager = new ParameterManager(ParamFile(settingName, newProducts.Name));
@@ -851,7 +851,7 @@ namespace Plugin.ParameterSetting
                     parmManager.ProductModelName = newProducts.Name;
                     parmManager.WorkStationName = CurProduct;
                     parmManager.LoadParameters();
-                    RefershSGParams();
+                    RefreshSGParams();
                     productManager.SaveProducts();
 
                 }
@@ -922,7 +922,7 @@ namespace Plugin.ParameterSetting
                     parmManager.ProductModelName = curPrductName;
                     parmManager.WorkStationName = CurProduct;
                     parmManager.LoadParameters();
-                    RefershSGParams();
+                    RefreshSGParams();
                 }
             }
             catch (Exception ex)
@@ -1084,10 +1084,10 @@ namespace Plugin.ParameterSetting
                     parmManager.DelProductModelParm(lisName);
                     parmManager.AddBulkParm(DtToList<Parameter>.ConvertToModel(dt));
                     ToastNotification.Show(this, "导入成功！");
-                    // Set after the import and before the rebuild, so RefershSGParams records each
+                    // Set after the import and before the rebuild, so RefreshSGParams records each
                     // imported item once.
                     newInput = true;
-                    RefershSGParams();
+                    RefreshSGParams();
                     UpdateSGParams();
                     parmManager.SaveParameters();
                 }
@@ -1214,7 +1214,7 @@ namespace Plugin.ParameterSetting
                 PanelProductPlay.Visible = true;
                 productManager = new ProductManager(QueryItemFile(settingName));
                 productManager.LoadProducts(comLine.Text,CurProduct);
-                RefershStation();
+                RefreshStation();
 
                 SGParams.PrimaryGrid.Rows.Clear();
             }
@@ -1244,7 +1244,7 @@ namespace Plugin.ParameterSetting
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
             // Only the flag and the config value change. The model list is rebuilt with the new
-            // mode on the next RefershProducts.
+            // mode on the next RefreshProducts.
             isLine = checkBox1.Checked;
             try
             {
@@ -1282,7 +1282,7 @@ namespace Plugin.ParameterSetting
                 if (result == DialogResult.OK)
                 {
                     InsertStation(frm.ProductName);
-                    RefershProducts();
+                    RefreshProducts();
                 }
             }
             catch (Exception ex)
@@ -1357,7 +1357,7 @@ namespace Plugin.ParameterSetting
                         for (int i = 0; i < length; i++)
                         {
                             productManager.DelProduct(0, comLine.Text, CurProduct);
-                            RefershStation();
+                            RefreshStation();
                             productManager.SaveProducts();
                             // The path is built from the model name, not from the deleted product,
                             // so the same file is checked on every pass.
@@ -1372,7 +1372,7 @@ namespace Plugin.ParameterSetting
                     // The database rows are removed only after the local products. The list is
                     // then rebuilt, which selects the first remaining model.
                     DeleteStation(Name);
-                    RefershProducts();
+                    RefreshProducts();
                     
                 }
                 
@@ -1644,7 +1644,7 @@ namespace Plugin.ParameterSetting
                         "(SELECT id FROM tb_WorkStation WHERE tb_WorkStation.Name='" + EscapeSql(OldName) + "'))";
 
                     sqliteHelper.ExecuteSql(sql);
-                    RefershProducts();
+                    RefreshProducts();
                 }
             }
             catch(Exception ex)

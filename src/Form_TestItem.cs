@@ -26,7 +26,7 @@ namespace Plugin.ParameterSetting
         private TestItemManager itemManager = null;
         private ProductManager productManager = new ProductManager();
         private string productName = string.Empty;
-        private string testItemFloder = ".\\Config\\ProductionSetting\\TestItem\\";
+        private string testItemFolder = ".\\Config\\ProductionSetting\\TestItem\\";
         private string parmRootFolder = ".\\Config\\ProductionSetting\\Parameter\\";
         private string productFile = ".\\Config\\ProductionSetting\\product.setting";
         private string currentclickname = string.Empty;
@@ -98,7 +98,7 @@ namespace Plugin.ParameterSetting
 
                     productManager = new ProductManager(productFile);
                     productManager.LoadProducts(comLine.Text, comWorkStation.Text);
-                    RefershProduct();
+                    RefreshProduct();
                     SGTestItem.PrimaryGrid.Rows.Clear();
                 }
                 else
@@ -183,7 +183,7 @@ namespace Plugin.ParameterSetting
                 itemManager.ProductModelName = this.currentclickname;
                 itemManager.WorkStationName = this.comWorkStation.Text;
                 itemManager.LoadTestItems();
-                RefershTestItem();
+                RefreshTestItem();
             }
             catch (Exception ee)
             {
@@ -250,7 +250,7 @@ namespace Plugin.ParameterSetting
                 // The grid row is matched to its TestItem by the hidden ID column, so IDs must be
                 // unique within one model's item list.
                 TestItem testItem = this.itemManager.TestItems.Find(item => item.ID == e.GridCell.GridRow["ID"].Value.ToString());
-                UpdataTestItem(e.GridCell.GridRow, ref testItem);
+                UpdateTestItem(e.GridCell.GridRow, ref testItem);
                 TestItem tempTestItem = null;
                 // EditTestItem is given a null ref target together with the item just updated in
                 // place; the item file is then written on every accepted cell edit.
@@ -292,7 +292,7 @@ namespace Plugin.ParameterSetting
         /// <summary>
         /// 根据datamanager的资料反复显示
         /// </summary>
-        private void RefershTestItem()
+        private void RefreshTestItem()
         {
             SGTestItem.PrimaryGrid.Rows.Clear();
             foreach (TestItem temp in itemManager.TestItems)
@@ -303,7 +303,7 @@ namespace Plugin.ParameterSetting
         /// <summary>
         /// 更新修改后的grid上的数据到datamanager中
         /// </summary>
-        private void UpdataTestItems()
+        private void UpdateTestItems()
         {
             // Rows are matched to items by the hidden ID column, as in SGTestItem_CellValueChanged;
             // a row whose ID has no item makes temp null and throws.
@@ -319,7 +319,7 @@ namespace Plugin.ParameterSetting
                 temp.StrValue = Convert.ToString(Row.Cells["value"].Value);
             }
         }
-        private void UpdataTestItem(GridRow Row, ref TestItem Item)
+        private void UpdateTestItem(GridRow Row, ref TestItem Item)
         {
             Item.Enable = Convert.ToBoolean(Row.Cells["Enable"].Value);
             Item.LimitDn = Convert.ToDouble(Row.Cells["LimitDn"].Value);
@@ -327,7 +327,7 @@ namespace Plugin.ParameterSetting
             Item.Offset = Convert.ToDouble(Row.Cells["Offset"].Value);            //新增2018.01.21
             Item.StrValue = Convert.ToString(Row.Cells["value"].Value);
         }
-        private void RefershProduct()
+        private void RefreshProduct()
         {
             ListProducts.Items.Clear();
             foreach (Product product in productManager.Products)
@@ -345,7 +345,7 @@ namespace Plugin.ParameterSetting
             // Path format is folder + setting name + "_" + model + ".setting"; for example,
             // "ST1_Test" with model "A1" gives
             // ".\\Config\\ProductionSetting\\TestItem\\ST1_Test_A1.setting".
-            return testItemFloder + name + "_" + ProductName + ".setting";
+            return testItemFolder + name + "_" + ProductName + ".setting";
         }
         /// <summary>
         /// 新增
@@ -368,11 +368,11 @@ namespace Plugin.ParameterSetting
                 if (res == DialogResult.OK)
                 {
                     itemManager.AddTestItem(form.TestItemInfo);
-                    RefershTestItem();
+                    RefreshTestItem();
                 }
                 // Grid values are written back and saved even when the dialog is cancelled, so
                 // edits still pending in the grid are persisted either way.
-                UpdataTestItems();
+                UpdateTestItems();
                 itemManager.SaveTestItems();
             }
             catch (Exception ex)
@@ -404,10 +404,10 @@ namespace Plugin.ParameterSetting
                     int index = itemManager.TestItems.FindIndex(item => item.ID == Row.Cells["ID"].Value.ToString());
                     itemManager.DelTestItem(index);
                 }
-                RefershTestItem();
-                // RefershTestItem runs first, so UpdataTestItems reads back the rows just rebuilt
+                RefreshTestItem();
+                // RefreshTestItem runs first, so UpdateTestItems reads back the rows just rebuilt
                 // from the manager, and the save writes the list as it stands after the deletions.
-                UpdataTestItems();
+                UpdateTestItems();
                 itemManager.SaveTestItems();
             }
             catch (Exception ex)
@@ -447,9 +447,9 @@ namespace Plugin.ParameterSetting
                     // temp is passed by ref, so EditTestItem may replace the caller's reference as
                     // well as the entry in the list.
                     itemManager.EditTestItem(ref temp, form.TestItemInfo);
-                    RefershTestItem();
+                    RefreshTestItem();
                 }
-                UpdataTestItems();
+                UpdateTestItems();
                 itemManager.SaveTestItems();
             }
             catch (Exception ex)
@@ -500,7 +500,7 @@ namespace Plugin.ParameterSetting
                     ListProducts.SelectedIndex = slctindex;
 
                     itemManager = new TestItemManager(TestItemFile(settingName, sourceProduct));
-                    RefershTestItem();
+                    RefreshTestItem();
 
 
                     //文件保存
@@ -628,10 +628,10 @@ namespace Plugin.ParameterSetting
                     itemManager.AddBulkTestItem(DtToList<TestItem>.ConvertToModel(dt));
                     ToastNotification.Show(this, "导入成功！");
                     
-                    RefershTestItem();
-                    // UpdataTestItems runs after the grid is rebuilt from the manager, so it
+                    RefreshTestItem();
+                    // UpdateTestItems runs after the grid is rebuilt from the manager, so it
                     // copies the same values back; the save then persists the imported items.
-                    UpdataTestItems();
+                    UpdateTestItems();
                     itemManager.SaveTestItems();
                 }
             }

@@ -38,7 +38,7 @@ namespace Plugin.ParameterSetting
         ParameterHelper.TestItem testItem = new ParameterHelper.TestItem();
         TestItemManager itemManager = null;
         ProductManager productManager = new ProductManager();
-        string testItemFloder = ".\\Config\\ProductionSetting\\TestItem\\";
+        string testItemFolder = ".\\Config\\ProductionSetting\\TestItem\\";
         private System.ComponentModel.IContainer components = null;
         public Form_TestItemEdit(int Mode)
         {
@@ -54,10 +54,10 @@ namespace Plugin.ParameterSetting
 
         public  void Setlanguage()
         {
-            INTLanageuage();   
+            INTLanguage();   
 
         }
-        public void INTLanageuage()
+        public void INTLanguage()
         {
              try
             {
@@ -81,7 +81,7 @@ namespace Plugin.ParameterSetting
         private void Form_TestItemEdit_Load(object sender, EventArgs e)
         {           
             try
-            {   INTLanageuage();
+            {   INTLanguage();
                 if (this.testItem.Name != string.Empty)
                 {
                     this.TBItemName.Text = this.testItem.Name;
@@ -107,7 +107,7 @@ namespace Plugin.ParameterSetting
         
         string TestItemFile(string name,string ProductName)
         {
-            return testItemFloder + name + "_" + ProductName + ".setting";
+            return testItemFolder + name + "_" + ProductName + ".setting";
         }
 
         private void BtnOK_Click(object sender, EventArgs e)

@@ -39,7 +39,7 @@ namespace Plugin.ParameterSetting.Master
         /// <summary>
         /// 语言
         /// </summary>
-        public void INTLanageuage()
+        public void INTLanguage()
         {
             try
             {
@@ -63,7 +63,7 @@ namespace Plugin.ParameterSetting.Master
         private void Form_Master_Load(object sender, EventArgs e)
         {
             //初始化语言
-            INTLanageuage();
+            INTLanguage();
             tbLine.Text = lineName;
             tbModel.Text = modelName;
             tbMaster.Text = masterName;
