@@ -387,7 +387,7 @@ namespace Plugin.ParameterSetting
                 {
                     // The last two arguments are passed to the NPOI import helper as they are. The
                     // rows it returns are then mapped to Parameter by the DtToList converter.
-                    DataTable dt = OfficeNpoiHelper.ExeclNpoiHelper.Import(fd.FileName, null, 1, 2);
+                    DataTable dt = OfficeNpoiHelper.ExcelNpoiHelper.Import(fd.FileName, null, 1, 2);
                     List<Parameter> lstpara = OfficeNpoiHelper.DtToList<Parameter>.ConvertToModel(dt);
                     parmManager.AddBulkParm(lstpara);
                     DevComponents.DotNetBar.ToastNotification.Show(this, "导入成功！");
@@ -426,7 +426,7 @@ namespace Plugin.ParameterSetting
                     path = fd.FileName;
                     // Exports the list held in memory, which may include values not yet saved to
                     // the settings file.
-                    OfficeNpoiHelper.ExeclNpoiHelper.Export(OfficeNpoiHelper.OfferHelperExt.ListToDt<Parameter>(parmManager.Parameters), "CommonPar", path);
+                    OfficeNpoiHelper.ExcelNpoiHelper.Export(OfficeNpoiHelper.OfficeHelperExt.ListToDt<Parameter>(parmManager.Parameters), "CommonPar", path);
                     DevComponents.DotNetBar.ToastNotification.Show(this, "导出成功！");
                 }
             }

@@ -1046,7 +1046,7 @@ namespace Plugin.ParameterSetting
                 if (SaveHisexlFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     fileName = SaveHisexlFileDialog.FileName;
-                    ExeclNpoiHelper.Export(parmManager.Parameters.OrderBy(X => X.Index).ListToDt(), sheetName, fileName);
+                    ExcelNpoiHelper.Export(parmManager.Parameters.OrderBy(X => X.Index).ListToDt(), sheetName, fileName);
                     ToastNotification.Show(this, "导出成功！");
                 }
             }
@@ -1078,8 +1078,8 @@ namespace Plugin.ParameterSetting
                     var selectedItem = ListStation.SelectedItem as ListBoxItem;
                     var lisName = selectedItem?.Text;
                     // Reads the first sheet of the workbook. The two numbers are passed unchanged
-                    // to ExeclNpoiHelper.Import.
-                    DataTable dt = ExeclNpoiHelper.Import(SavelFileDialog.FileName, null, 1, 2);
+                    // to ExcelNpoiHelper.Import.
+                    DataTable dt = ExcelNpoiHelper.Import(SavelFileDialog.FileName, null, 1, 2);
                     //2024-4-25应该先将当前型号的参数删除，再做导入，否则会导致所有型号参数被覆盖
                     parmManager.DelProductModelParm(lisName);
                     parmManager.AddBulkParm(DtToList<Parameter>.ConvertToModel(dt));
@@ -1610,7 +1610,7 @@ namespace Plugin.ParameterSetting
                     fileName = SaveHisexlFileDialog.FileName;
                     // The sheet name uses the ParmName of the first record. An empty result throws
                     // here, and the catch reports it.
-                    ExeclNpoiHelper.Export(CurSearchTable, CurProduct + "-" + CurStation +"-"+ CurSearchTable.Rows[0].ItemArray[0]?.ToString() + "，变更记录", fileName);
+                    ExcelNpoiHelper.Export(CurSearchTable, CurProduct + "-" + CurStation +"-"+ CurSearchTable.Rows[0].ItemArray[0]?.ToString() + "，变更记录", fileName);
                     ToastNotification.Show(this, "导出成功！");
                 }
             }

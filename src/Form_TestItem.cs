@@ -592,7 +592,7 @@ namespace Plugin.ParameterSetting
                     path = SaveFileDialog.FileName;
                     // The export writes the manager's in-memory list, so it reflects the last load
                     // or save, not values still being edited in the grid.
-                    OfficeNpoiHelper.ExeclNpoiHelper.Export(itemManager.TestItems.ListToDt(),xmlname ,path);
+                    OfficeNpoiHelper.ExcelNpoiHelper.Export(itemManager.TestItems.ListToDt(),xmlname ,path);
                     ToastNotification.Show(this, "导出成功！");
                 }
             }
@@ -621,7 +621,7 @@ namespace Plugin.ParameterSetting
 
                     // The numeric arguments are passed through to the helper unchanged; the sheet
                     // argument is null.
-                    DataTable dt = OfficeNpoiHelper.ExeclNpoiHelper.Import(FileDialog.FileName, null, 1, 2);
+                    DataTable dt = OfficeNpoiHelper.ExcelNpoiHelper.Import(FileDialog.FileName, null, 1, 2);
                     // Imported rows are appended through AddBulkTestItem rather than replacing the
                     // list, so importing the same file twice may add duplicate names, which the
                     // name-based lookups then match more than once.

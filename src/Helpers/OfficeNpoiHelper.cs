@@ -12,7 +12,7 @@ namespace OfficeNpoiHelper
     /// <summary>
     /// Writes a DataTable to an .xls sheet and reads a sheet back into a DataTable, with NPOI.
     /// </summary>
-    public static class ExeclNpoiHelper
+    public static class ExcelNpoiHelper
     {
         /// <summary>
         /// Writes table to a new .xls file: row 0 holds the sheet name, row 1 the column names,
@@ -82,7 +82,7 @@ namespace OfficeNpoiHelper
     /// <summary>
     /// Turns a list into a DataTable.
     /// </summary>
-    public static class OfferHelperExt
+    public static class OfficeHelperExt
     {
         /// <summary>
         /// Makes a table with a column per public property of T and a row per item

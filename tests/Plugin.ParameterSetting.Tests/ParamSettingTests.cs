@@ -124,7 +124,7 @@ namespace Plugin.ParameterSetting.Tests
                 string xls = Path.Combine(ws.Dir, "out.xls");
                 ws.Expect(Ui.FileName(xls));
                 ws.Do(() => Ui.Click(screen, "BtnExport"));
-                DataTable table = ExeclNpoiHelper.Import(xls, null, 1, 2);
+                DataTable table = ExcelNpoiHelper.Import(xls, null, 1, 2);
                 Assert.Equal(new[] { "p1", "p2" }, table.Rows.Cast<DataRow>().Select(r => (string)r["Name"]));
                 Assert.Equal(new[] { "5", "6" }, table.Rows.Cast<DataRow>().Select(r => (string)r["ParmValue"]));
                 Assert.Empty(ws.Messages);
@@ -140,7 +140,7 @@ namespace Plugin.ParameterSetting.Tests
                 var changed = Parm("p1", "50");
                 changed.ID = "other";
                 changed.Unit = "cm";
-                ExeclNpoiHelper.Export(OfferHelperExt.ListToDt(new[] { changed, Parm("p3", "7") }), "CommonPar", xls);
+                ExcelNpoiHelper.Export(OfficeHelperExt.ListToDt(new[] { changed, Parm("p3", "7") }), "CommonPar", xls);
                 ws.Expect(Ui.FileName(xls));
                 ws.Do(() => Ui.Click(screen, "BtnImport"));
                 Assert.Equal(new[] { "p1", "p2", "p3" }, Ui.Column(Grid(screen), "ParmName"));

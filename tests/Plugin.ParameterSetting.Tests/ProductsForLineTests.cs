@@ -440,7 +440,7 @@ namespace Plugin.ParameterSetting.Tests
                 string file = Path.Combine(ws.Dir, "records.xls");
                 ws.Expect(Ui.FileName(file));
                 ws.Do(() => Ui.Click(screen, "BtnExpRecord"));
-                DataTable table = ExeclNpoiHelper.Import(file, null, 1, 2);
+                DataTable table = ExcelNpoiHelper.Import(file, null, 1, 2);
                 Assert.Equal(new[] { "new", "old" }, table.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["EditInfo"])).ToArray());
                 Assert.Empty(ws.Messages);
             }
@@ -460,7 +460,7 @@ namespace Plugin.ParameterSetting.Tests
                 string file = Path.Combine(ws.Dir, "parms.xls");
                 ws.Expect(Ui.FileName(file));
                 ws.Do(() => Ui.Click(screen, "BtnExportParm"));
-                DataTable table = ExeclNpoiHelper.Import(file, null, 1, 2);
+                DataTable table = ExcelNpoiHelper.Import(file, null, 1, 2);
                 Assert.Equal(new[] { "P1", "P2" }, table.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Name"])).ToArray());
                 Ui.ClickItem(Stations(screen), "S2");
                 ws.Expect(Ui.FileName(file));

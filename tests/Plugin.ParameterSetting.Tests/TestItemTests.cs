@@ -194,7 +194,7 @@ namespace Plugin.ParameterSetting.Tests
                 string xls = Path.Combine(ws.Dir, "out.xls");
                 ws.Expect(Ui.FileName(xls));
                 ws.Do(() => Ui.Click(screen, "BtnExport"));
-                DataTable table = ExeclNpoiHelper.Import(xls, null, 1, 2);
+                DataTable table = ExcelNpoiHelper.Import(xls, null, 1, 2);
                 Assert.Equal(new[] { "V1", "V2" }, table.Rows.Cast<DataRow>().Select(r => (string)r["Name"]));
                 Assert.Equal(new[] { "5", "10" }, table.Rows.Cast<DataRow>().Select(r => (string)r["LimitUp"]));
                 Assert.Empty(ws.Messages);
@@ -208,7 +208,7 @@ namespace Plugin.ParameterSetting.Tests
             {
                 string xls = Path.Combine(ws.Dir, "in.xls");
                 var rows = new List<TestItem> { Num("I1", 2, 4), new TestItem { Name = "I2", TestItemType = "String", StrValue = "OK" } };
-                ExeclNpoiHelper.Export(rows.ListToDt(), "A", xls);
+                ExcelNpoiHelper.Export(rows.ListToDt(), "A", xls);
                 Form screen = OpenOn(ws, "A", Num("V1", 0, 5));
                 ws.Expect(Ui.FileName(xls));
                 ws.Do(() => Ui.Click(screen, "BtnImport"));
