@@ -82,7 +82,7 @@ namespace Plugin.ParameterSetting
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form_NewProduct_Load(object sender, EventArgs e)
+        private void Form_CopyProductItems_Load(object sender, EventArgs e)
         {
             // This runs outside the try, so a failure here escapes Load instead of reaching the
             // message box below.
@@ -264,7 +264,7 @@ namespace Plugin.ParameterSetting
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "复制产品";
-            this.Load += new System.EventHandler(this.Form_NewProduct_Load);
+            this.Load += new System.EventHandler(this.Form_CopyProductItems_Load);
             this.gProductionList.ResumeLayout(false);
             this.ResumeLayout(false);
 

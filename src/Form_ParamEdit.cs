@@ -9,7 +9,7 @@ namespace Plugin.ParameterSetting
         /// <summary>
         /// When empty, the duplicate check uses parmManager instead of a product file.
         /// </summary>
-        public string ProdcctName { get; set; } = String.Empty;
+        public string ProductName { get; set; } = String.Empty;
 
         private Parameter parm = new Parameter();
 
@@ -18,7 +18,7 @@ namespace Plugin.ParameterSetting
             set { parm = value; }
         }
 
-        ParameterManager parmManager1 = null;
+        ParameterManager productParmManager = null;
 
 
         string paraFilePath = ".\\Config\\ProductionSetting\\Parameter\\";
@@ -53,7 +53,7 @@ namespace Plugin.ParameterSetting
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message.ToString());
+                throw new Exception(ex.Message);
             }
 
         }
@@ -136,10 +136,10 @@ namespace Plugin.ParameterSetting
                     // With no product name, the check uses the list loaded in Form_ParamEdit_Load.
                     // Otherwise the product's own file is reloaded on every click, so the check
                     // sees that file's current contents.
-                    if (this.ProdcctName.ToString() == string.Empty)
+                    if (this.ProductName == string.Empty)
                     {
-                        int PChannleIndex = parmManager.Parameters.FindIndex(item => item.Name == TBItemName.Text.ToString());
-                        if (PChannleIndex >= 0)
+                        int index = parmManager.Parameters.FindIndex(item => item.Name == TBItemName.Text);
+                        if (index >= 0)
                         {
                             MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg16"]);
                             return;
@@ -147,9 +147,9 @@ namespace Plugin.ParameterSetting
                     }
                     else
                     {
-                        parmManager1 = new ParameterManager(ParamFile(this.ProdcctName.ToString()));
-                        parmManager1.LoadParameters();
-                        int index = parmManager1.Parameters.FindIndex(item => item.Name == TBItemName.Text.ToString());
+                        productParmManager = new ParameterManager(ParamFile(this.ProductName));
+                        productParmManager.LoadParameters();
+                        int index = productParmManager.Parameters.FindIndex(item => item.Name == TBItemName.Text);
                         if (index >= 0)
                         {
                             MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg16"]);
@@ -164,10 +164,10 @@ namespace Plugin.ParameterSetting
                 // to a file.
                 if (Parm.Name != String.Empty)
                 {
-                    int PChannleIndex = parmManager.Parameters.FindIndex(item => item.Name == this.Parm.Name);
-                    if (PChannleIndex >= 0)
+                    int index = parmManager.Parameters.FindIndex(item => item.Name == this.Parm.Name);
+                    if (index >= 0)
                     {
-                        parmManager.Parameters.RemoveAt(PChannleIndex);
+                        parmManager.Parameters.RemoveAt(index);
                     }
                 }
                 // Parm is changed in place only after every check has passed. A failed check or

@@ -226,8 +226,8 @@ namespace Plugin.ParameterSetting
                 if(ExcelFile.IndexOf(".xlsx")<0)
                     throw new Exception(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg3"]);
 
-                XSSFWorkbook Boot = new XSSFWorkbook(ExcelFile);
-                XSSFSheet sheet =(XSSFSheet)Boot.GetSheetAt(0);
+                XSSFWorkbook workbook = new XSSFWorkbook(ExcelFile);
+                XSSFSheet sheet =(XSSFSheet)workbook.GetSheetAt(0);
                 XSSFRow row = null;             
 
                 // The list is cleared before any row is read, so a failure part way through leaves
@@ -348,17 +348,17 @@ namespace Plugin.ParameterSetting
 
                 // Only the first selected row is edited, and it is matched to its parameter by ID.
                 GridRow Row = SGParams.GetSelectedRows()[0] as GridRow;
-                var SelecteParm = parmManager.Parameters.Find((parm) => parm.ID == Row.Cells["ID"].Value.ToString());
+                var SelectedParm = parmManager.Parameters.Find((parm) => parm.ID == Row.Cells["ID"].Value.ToString());
                 Form_ParamEdit ParmEdit = new Form_ParamEdit();
                 ParmEdit.Text = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg40"];
                 ParmEdit.ParamName = settingName;
                 // The dialog is handed the same object that the list holds, so edits made in the
                 // dialog may reach the list before OK is pressed.
-                ParmEdit.Parm = SelecteParm;
+                ParmEdit.Parm = SelectedParm;
                 DialogResult res = ParmEdit.ShowDialog();
                 if (res == DialogResult.OK)
                 {
-                    parmManager.EditParm(ref SelecteParm, ParmEdit.Parm);
+                    parmManager.EditParm(ref SelectedParm, ParmEdit.Parm);
                     RefreshSGParams();
                 }
                 UpdateSGParams();

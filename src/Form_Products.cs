@@ -208,7 +208,7 @@ namespace Plugin.ParameterSetting
 
                 Form_ParamEdit Frm = new Form_ParamEdit();
                 Frm.Text = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg39"];
-                Frm.ProdcctName = ((DevComponents.DotNetBar.ListBoxItem)ListProducts.SelectedItem).Text;
+                Frm.ProductName = ((DevComponents.DotNetBar.ListBoxItem)ListProducts.SelectedItem).Text;
                 DialogResult dr = Frm.ShowDialog();
                 if (dr == DialogResult.OK)
                 {
@@ -294,7 +294,7 @@ namespace Plugin.ParameterSetting
 
                 Form_ParamEdit Frm = new Form_ParamEdit();
                 Frm.Text = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg40"];
-                Frm.ProdcctName = ((DevComponents.DotNetBar.ListBoxItem)ListProducts.SelectedItem).Text;
+                Frm.ProductName = ((DevComponents.DotNetBar.ListBoxItem)ListProducts.SelectedItem).Text;
                 Frm.Parm = Parm;
                 DialogResult dr = Frm.ShowDialog();
                 if (dr == DialogResult.OK)

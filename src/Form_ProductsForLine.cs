@@ -520,7 +520,7 @@ namespace Plugin.ParameterSetting
 
                 Form_ParamEdit frmParamEdit = new Form_ParamEdit();
                 frmParamEdit.Text = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg39"];
-                frmParamEdit.ProdcctName = CurStation;
+                frmParamEdit.ProductName = CurStation;
 
                 DialogResult result = frmParamEdit.ShowDialog();
                 if (result == DialogResult.OK)
@@ -616,7 +616,7 @@ namespace Plugin.ParameterSetting
                 string uniname = Parm.Unit;
                 #endregion
                 Form_ParamEdit frmParamEdit = new Form_ParamEdit();
-                frmParamEdit.ProdcctName = CurStation;
+                frmParamEdit.ProductName = CurStation;
                 frmParamEdit.Text = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg40"];
                 frmParamEdit.Parm = Parm;
                 DialogResult result = frmParamEdit.ShowDialog();
@@ -687,7 +687,7 @@ namespace Plugin.ParameterSetting
                     // The rename is passed to EditTestItem as a callback, so the files move only
                     // when that call runs it. Nothing moves if the name is unchanged or a file is
                     // absent.
-                    Action moveDelect = () =>
+                    Action moveDelete = () =>
                     {
                         if (productManager.Products[Index].Name != frmNew.ProductInfo.Name)
                         {
@@ -722,7 +722,7 @@ namespace Plugin.ParameterSetting
                     // The entry is replaced after EditTestItem runs, so EditTestItem gets the old
                     // entry and the new ProductInfo, and the callback above still reads the old
                     // name from Products[Index] when it runs.
-                    productManager.EditTestItem(productManager.Products[Index], frmNew.ProductInfo, moveDelect,comLine.Text,CurProduct);
+                    productManager.EditTestItem(productManager.Products[Index], frmNew.ProductInfo, moveDelete,comLine.Text,CurProduct);
                     productManager.Products[Index] = frmNew.ProductInfo;
 
 
@@ -878,7 +878,7 @@ namespace Plugin.ParameterSetting
                     MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg23"]);
                     return;
                 }
-                string curPrductName = ((ListBoxItem)ListStation.SelectedItem).Text;
+                string curProductName = ((ListBoxItem)ListStation.SelectedItem).Text;
                 int selectIndex = ListStation.SelectedIndex;
                 Form_CopyProductItems frmCopy = new Form_CopyProductItems();
                 frmCopy.Text = LanguageHelper.Instance.resources["Plugin.ParameterSetting.btnCopyRecipeItemsAll"];
@@ -893,7 +893,7 @@ namespace Plugin.ParameterSetting
                     {                        
                         // The current station's parameters are removed first, so the copy does not
                         // sit alongside the old ones.
-                        parmManager.DelProductModelParm(curPrductName);
+                        parmManager.DelProductModelParm(curProductName);
                         parmManager = new ParameterManager(ParamFile(settingName, frmCopy.CopyProductName));
                         parmManager.ProductLineName = comLine.Text;
                         parmManager.ProductModelName = frmCopy.CopyProductName;
@@ -902,13 +902,13 @@ namespace Plugin.ParameterSetting
                         
                         // Renamed before AddBulkParm so the copies go to the selected station and
                         // not back to the source.
-                        parmManager.ProductModelName = curPrductName;
+                        parmManager.ProductModelName = curProductName;
                         parmManager.AddBulkParm(parmManager.Parameters);
 
                         //判断是本地文件还是mes生成的型号
                         if (ConfigCommon.dateType == DateStoreType.文件)
                         {
-                            Xml_Serializer.serialize_to_xml(ParamFile(settingName, curPrductName), parmManager.Parameters);
+                            Xml_Serializer.serialize_to_xml(ParamFile(settingName, curProductName), parmManager.Parameters);
                         }
                     }
                     catch (Exception ex)
@@ -917,9 +917,9 @@ namespace Plugin.ParameterSetting
                     }
 
                     ListStation.SelectedIndex = selectIndex;
-                    parmManager = new ParameterManager(ParamFile(settingName, curPrductName));
+                    parmManager = new ParameterManager(ParamFile(settingName, curProductName));
                     parmManager.ProductLineName = comLine.Text;
-                    parmManager.ProductModelName = curPrductName;
+                    parmManager.ProductModelName = curProductName;
                     parmManager.WorkStationName = CurProduct;
                     parmManager.LoadParameters();
                     RefreshSGParams();
@@ -1038,14 +1038,14 @@ namespace Plugin.ParameterSetting
                     throw new Exception(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg82"]);
                 }
                 string fileName = string.Empty;
-                SaveFileDialog SaveHisexlFileDialog = new SaveFileDialog();
-                SaveHisexlFileDialog.OverwritePrompt = false;
-                SaveHisexlFileDialog.Filter = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg59"];
-                SaveHisexlFileDialog.DefaultExt = "xls";
-                SaveHisexlFileDialog.FileName = sheetName + LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg71"];
-                if (SaveHisexlFileDialog.ShowDialog() == DialogResult.OK)
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.OverwritePrompt = false;
+                saveFileDialog.Filter = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg59"];
+                saveFileDialog.DefaultExt = "xls";
+                saveFileDialog.FileName = sheetName + LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg71"];
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    fileName = SaveHisexlFileDialog.FileName;
+                    fileName = saveFileDialog.FileName;
                     ExcelNpoiHelper.Export(parmManager.Parameters.OrderBy(X => X.Index).ListToDt(), sheetName, fileName);
                     ToastNotification.Show(this, "导出成功！");
                 }
@@ -1069,9 +1069,9 @@ namespace Plugin.ParameterSetting
                     return;
                 }
 
-                OpenFileDialog SavelFileDialog = new OpenFileDialog();
-                SavelFileDialog.Filter = "Files|*.xls";
-                DialogResult result = SavelFileDialog.ShowDialog();
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                openFileDialog.Filter = "Files|*.xls";
+                DialogResult result = openFileDialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
 
@@ -1079,7 +1079,7 @@ namespace Plugin.ParameterSetting
                     var lisName = selectedItem?.Text;
                     // Reads the first sheet of the workbook. The two numbers are passed unchanged
                     // to ExcelNpoiHelper.Import.
-                    DataTable dt = ExcelNpoiHelper.Import(SavelFileDialog.FileName, null, 1, 2);
+                    DataTable dt = ExcelNpoiHelper.Import(openFileDialog.FileName, null, 1, 2);
                     //2024-4-25应该先将当前型号的参数删除，再做导入，否则会导致所有型号参数被覆盖
                     parmManager.DelProductModelParm(lisName);
                     parmManager.AddBulkParm(DtToList<Parameter>.ConvertToModel(dt));
@@ -1105,7 +1105,7 @@ namespace Plugin.ParameterSetting
                 MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg82"]);
                 return;
             }
-            string PrductName = ((ListBoxItem)listProducts.SelectedItem)?.Text;
+            string productName = ((ListBoxItem)listProducts.SelectedItem)?.Text;
             if (checkBox2.Checked)
             {
                 if (ListStation.SelectedItem == null)
@@ -1114,9 +1114,9 @@ namespace Plugin.ParameterSetting
                     return;
                 }
 
-                string Row = ((ListBoxItem)ListStation.SelectedItem)?.Text;
+                string stationName = ((ListBoxItem)ListStation.SelectedItem)?.Text;
                 // An empty line name or station name does nothing and shows no message.
-                if (comLine.Text != string.Empty && Row != string.Empty)
+                if (comLine.Text != string.Empty && stationName != string.Empty)
                 {
                     string LineName = comLine.Text;
                     // Runs on a worker through Waiting, so every UI call inside goes through
@@ -1132,9 +1132,9 @@ namespace Plugin.ParameterSetting
                             if (!ltsApi1.Connect2(DatabaseLib.DataHelper.DataCoreIP, DatabaseLib.DataHelper.DataCorePort, 0, out errMsg, null)) throw new System.Exception(errMsg);
 
                             string errMsg1 = null;
-                            if (ltsApi1.DoDoChangeModel(LineName, Row, ref errMsg1, PrductName))
+                            if (ltsApi1.DoDoChangeModel(LineName, stationName, ref errMsg1, productName))
                             {
-                                this.Invoke(new Action(() => ToastNotification.Show(this, PrductName + "-" + Row + LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg93"], eToastPosition.MiddleCenter)));
+                                this.Invoke(new Action(() => ToastNotification.Show(this, productName + "-" + stationName + LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg93"], eToastPosition.MiddleCenter)));
                             }
                             else
                             {
@@ -1170,9 +1170,9 @@ namespace Plugin.ParameterSetting
                                 if (item.Name != mastername)
                                 {
                                     string errMsg1 = null;
-                                    if(ltsApi1.DoDoChangeModel(LineName, item.Name, ref errMsg1, PrductName))
+                                    if(ltsApi1.DoDoChangeModel(LineName, item.Name, ref errMsg1, productName))
                                     {                                    
-                                        this.Invoke(new Action(() => ToastNotification.Show(this, PrductName + "-" + item.Name + LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg93"], eToastPosition.MiddleCenter)));
+                                        this.Invoke(new Action(() => ToastNotification.Show(this, productName + "-" + item.Name + LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg93"], eToastPosition.MiddleCenter)));
                                     }
                                      else
                                     {
@@ -1403,7 +1403,7 @@ namespace Plugin.ParameterSetting
                 // message.
                 foreach (SuperGrid.GridRow Row in SGParams.PrimaryGrid.Rows)
                 {
-                    if (Row.Cells["ParmName"].Value.ToString() == tBParamName.Text.Trim().ToString())
+                    if (Row.Cells["ParmName"].Value.ToString() == tBParamName.Text.Trim())
                     {
                         RowIndex = currentindex + 1;
                     }
@@ -1417,7 +1417,7 @@ namespace Plugin.ParameterSetting
             }
             catch (Exception ex)
             {
-                MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg98"] + tBParamName.Text + LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg99"] + ex.Message.ToString());
+                MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg98"] + tBParamName.Text + LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg99"] + ex.Message);
             }
         }
 
@@ -1600,14 +1600,14 @@ namespace Plugin.ParameterSetting
             try
             {
                 string fileName = string.Empty;
-                SaveFileDialog SaveHisexlFileDialog = new SaveFileDialog();
-                SaveHisexlFileDialog.OverwritePrompt = false;
-                SaveHisexlFileDialog.Filter = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg59"];
-                SaveHisexlFileDialog.DefaultExt = "xls";
-                SaveHisexlFileDialog.FileName = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg106"];
-                if (SaveHisexlFileDialog.ShowDialog() == DialogResult.OK)
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.OverwritePrompt = false;
+                saveFileDialog.Filter = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg59"];
+                saveFileDialog.DefaultExt = "xls";
+                saveFileDialog.FileName = LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg106"];
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    fileName = SaveHisexlFileDialog.FileName;
+                    fileName = saveFileDialog.FileName;
                     // The sheet name uses the ParmName of the first record. An empty result throws
                     // here, and the catch reports it.
                     ExcelNpoiHelper.Export(CurSearchTable, CurProduct + "-" + CurStation +"-"+ CurSearchTable.Rows[0].ItemArray[0]?.ToString() + "，变更记录", fileName);

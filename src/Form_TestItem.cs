@@ -471,19 +471,19 @@ namespace Plugin.ParameterSetting
                     return;
                 }
                 string sourceProduct = ((DevComponents.DotNetBar.ListBoxItem)ListProducts.SelectedItem).Text;         //被复制bottom选中model
-                int slctindex = ListProducts.SelectedIndex;                                                             //被复制bottom选中序号
+                int selectedIndex = ListProducts.SelectedIndex;                                                             //被复制bottom选中序号
                 Form_CopyProductItems FCP = new Form_CopyProductItems();
                 FCP.Text = MultiLanguage.LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg61"];
                 // The source model is looked up by its list text; a missing name gives index -1
                 // and the indexer throws.
-                int sorceindex = productManager.Products.FindIndex(dut => dut.Name ==
+                int sourceIndex = productManager.Products.FindIndex(dut => dut.Name ==
                 ((DevComponents.DotNetBar.ListBoxItem)ListProducts.SelectedItem).Text);    //找到被复制的bottom选中在productManager中的位置
-                FCP.ProductInfo = productManager.Products[sorceindex];
+                FCP.ProductInfo = productManager.Products[sourceIndex];
 
                 FCP.CopyTypeName = MultiLanguage.LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg62"];
 
-                DialogResult res1 = FCP.ShowDialog();
-                if (res1 == DialogResult.OK)
+                DialogResult res = FCP.ShowDialog();
+                if (res == DialogResult.OK)
                 {
                     //初始化被复制TEST项列表数据
                     itemManager = new TestItemManager(TestItemFile(settingName, FCP.CopyProductName));
@@ -497,7 +497,7 @@ namespace Plugin.ParameterSetting
                     }
                     // Selecting the list entry again and creating a new manager for the source
                     // model refreshes the grid for the model the user started from.
-                    ListProducts.SelectedIndex = slctindex;
+                    ListProducts.SelectedIndex = selectedIndex;
 
                     itemManager = new TestItemManager(TestItemFile(settingName, sourceProduct));
                     RefreshTestItem();

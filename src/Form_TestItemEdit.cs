@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection.Emit;
 using DevComponents.DotNetBar;
 using MultiLanguage;
 using ParameterHelper;
@@ -121,7 +120,7 @@ namespace Plugin.ParameterSetting
                 }
                 if (this.mode == 1)//add
                 {
-                    int x = itemManager.TestItems.FindIndex(item => item.Name == this.TBItemName.Text.ToString());
+                    int x = itemManager.TestItems.FindIndex(item => item.Name == this.TBItemName.Text);
                     if (x >= 0)
                     {
                         System.Windows.Forms.MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg68"]);
@@ -178,7 +177,7 @@ namespace Plugin.ParameterSetting
                                 System.Windows.Forms.MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg66"]);
                                 return;
                             }
-                            this.testItem.StrValue = this.TBItemValue.Text.ToString();
+                            this.testItem.StrValue = this.TBItemValue.Text;
                             break;
 
                         case "PASSFAIL":
@@ -193,7 +192,7 @@ namespace Plugin.ParameterSetting
                                 System.Windows.Forms.MessageBox.Show(LanguageHelper.Instance.resources["Plugin.ParameterSetting.Msg66"]);
                                 return;
                             }
-                            this.testItem.StrValue = this.TBItemValue.Text.ToString();
+                            this.testItem.StrValue = this.TBItemValue.Text;
                             break;
                         default:
                             break;
