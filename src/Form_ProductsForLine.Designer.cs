@@ -271,7 +271,7 @@ namespace Plugin.ParameterSetting
             this.ListStation.Size = new System.Drawing.Size(184, 644);
             this.ListStation.TabIndex = 11;
             this.ListStation.Text = "listBoxAdv1";
-            this.ListStation.ItemClick += new System.EventHandler(this.ListProducts_ItemClick);
+            this.ListStation.ItemClick += new System.EventHandler(this.ListStation_ItemClick);
             // 
             // labelX2
             // 
@@ -340,7 +340,7 @@ namespace Plugin.ParameterSetting
             this.listProducts.Size = new System.Drawing.Size(184, 644);
             this.listProducts.TabIndex = 7;
             this.listProducts.Text = "listBoxAdv1";
-            this.listProducts.ItemClick += new System.EventHandler(this.ListStation_ItemClick);
+            this.listProducts.ItemClick += new System.EventHandler(this.ListProducts_ItemClick);
             // 
             // listBoxItem3
             // 
@@ -956,7 +956,7 @@ namespace Plugin.ParameterSetting
             this.Name = "Form_Products";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Form_Products";
-            this.Load += new System.EventHandler(this.Form_Products_Load);
+            this.Load += new System.EventHandler(this.Form_ProductsForLine_Load);
             this.panelEx1.ResumeLayout(false);
             this.PanelSet.ResumeLayout(false);
             this.panelEx3.ResumeLayout(false);

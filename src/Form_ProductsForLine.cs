@@ -214,7 +214,7 @@ namespace Plugin.ParameterSetting
 
 
         //窗体加载
-        private void Form_Products_Load(object sender, EventArgs e)
+        private void Form_ProductsForLine_Load(object sender, EventArgs e)
         {
             try
             {
@@ -240,7 +240,7 @@ namespace Plugin.ParameterSetting
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ListProducts_ItemClick(object sender, EventArgs e)
+        private void ListStation_ItemClick(object sender, EventArgs e)
         {
             try
             {
@@ -353,7 +353,7 @@ namespace Plugin.ParameterSetting
                 if (listProducts.Items.Count > 0)
                 {
                     listProducts.SelectedIndex = 0;
-                    ListStation_ItemClick(listProducts.Items[0], null);
+                    ListProducts_ItemClick(listProducts.Items[0], null);
                 }
             }
             catch (Exception ex)
@@ -732,7 +732,7 @@ namespace Plugin.ParameterSetting
                     // of Products. The station is loaded again, so the grid saves under its new
                     // name.
                     ListStation.SelectedIndex = Index;
-                    ListProducts_ItemClick(ListStation, EventArgs.Empty);
+                    ListStation_ItemClick(ListStation, EventArgs.Empty);
                 }
             }
             catch (Exception ex)
@@ -1199,7 +1199,7 @@ namespace Plugin.ParameterSetting
         }
 
         //选择产品型号，加载工站列表
-        private void ListStation_ItemClick(object sender, EventArgs e)
+        private void ListProducts_ItemClick(object sender, EventArgs e)
         {
             if (listProducts.SelectedItem != null)
             {
@@ -1670,7 +1670,7 @@ namespace Plugin.ParameterSetting
             {
                 var rootWorkStation = new Action(() =>
                 {
-                    ListStation_ItemClick(this, null);
+                    ListProducts_ItemClick(this, null);
                 });
                 string currentline = comLine.Text;
                 // Read on the UI thread, before the worker starts.

@@ -84,7 +84,7 @@ namespace Plugin.ParameterSetting
             set { this.type = value; }
         }
 
-        private int[] Intsplite(string str)
+        private int[] IntSplit(string str)
         {
             // Starts as {0, 0}, so a null input returns two zeros without parsing.
             int[] ints = new int[2];
