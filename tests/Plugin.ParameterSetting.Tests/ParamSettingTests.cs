@@ -49,7 +49,7 @@ namespace Plugin.ParameterSetting.Tests
             string.Join("|", p.ID, p.Index, p.Level, p.Name, p.ShowName, p.ParmType, p.ParmValue, p.Unit, p.Source, p.Describe);
 
         [Fact]
-        public void S1_Open_ShowsLineStationAndParameters()
+        public void Open_ShowsLineStationAndParameters()
         {
             using (var ws = With(out Form screen, Parm("p1", "5"), Parm("p2", "6")))
             {
@@ -63,7 +63,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void S2_NewParameter_IsAddedAndSaved()
+        public void NewParameter_IsAddedAndSaved()
         {
             using (var ws = With(out Form screen, Parm("p1", "5")))
             {
@@ -78,7 +78,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void S3_EditParameter_IsSaved()
+        public void EditParameter_IsSaved()
         {
             using (var ws = With(out Form screen, Parm("p1", "5"), Parm("p2", "6")))
             {
@@ -93,7 +93,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void S4_DeleteParameter_RemovesTheSelectedOne()
+        public void DeleteParameter_RemovesTheSelectedOne()
         {
             using (var ws = With(out Form screen, Parm("p1", "5"), Parm("p2", "6"), Parm("p3", "7")))
             {
@@ -106,7 +106,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void S5_TypeValue_IsSaved()
+        public void TypeValue_IsSaved()
         {
             using (var ws = With(out Form screen, Parm("p1", "5"), Parm("p2", "6")))
             {
@@ -117,7 +117,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void S6_Export_WritesTheParametersToXls()
+        public void Export_WritesTheParametersToXls()
         {
             using (var ws = With(out Form screen, Parm("p1", "5"), Parm("p2", "6")))
             {
@@ -132,7 +132,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void S7_Import_MergesByNameAndSaves()
+        public void Import_MergesByNameAndSaves()
         {
             using (var ws = With(out Form screen, Parm("p1", "5"), Parm("p2", "6")))
             {

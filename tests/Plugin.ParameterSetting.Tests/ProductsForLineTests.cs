@@ -73,7 +73,7 @@ namespace Plugin.ParameterSetting.Tests
             File.Exists(Workspace.DataCoreLog) ? File.ReadAllLines(Workspace.DataCoreLog).Select(l => string.Join(" ", l.Split('\t').Skip(1))).ToArray() : new string[0];
 
         [Fact]
-        public void L1_Open_ListsLineModelsAndStationsOfTheFirst()
+        public void Open_ListsLineModelsAndStationsOfTheFirst()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -89,7 +89,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L1_OpenWithoutLineChange_ListsTheSettingsModelOnly()
+        public void OpenWithoutLineChange_ListsTheSettingsModelOnly()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -105,7 +105,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L2_NewModel_IsStoredAndLinkedToTheLine()
+        public void NewModel_IsStoredAndLinkedToTheLine()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -141,7 +141,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L3_RenameModel_KeepsItsStations()
+        public void RenameModel_KeepsItsStations()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -158,7 +158,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L4_DeleteModel_RemovesItWithItsStations()
+        public void DeleteModel_RemovesItWithItsStations()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -178,7 +178,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L5_CopyModelRecipe_ReplacesTheSelectedModelsStations()
+        public void CopyModelRecipe_ReplacesTheSelectedModelsStations()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -200,7 +200,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L6_NewStation_AsMasterCopyingAnothersParameters()
+        public void NewStation_AsMasterCopyingAnothersParameters()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -226,7 +226,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L7_EditStation_MovesParametersAndMasterName()
+        public void EditStation_MovesParametersAndMasterName()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -251,7 +251,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L8_DeleteStation_RemovesItsParametersAndMasterRow()
+        public void DeleteStation_RemovesItsParametersAndMasterRow()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -271,7 +271,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L9_CopyStationParameters_ReplacesTheSelectedOnes()
+        public void CopyStationParameters_ReplacesTheSelectedOnes()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -291,7 +291,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L10_ClickStation_ShowsItsParameters()
+        public void ClickStation_ShowsItsParameters()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -328,7 +328,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L11_NewEditDeleteParameter_EachIsRecorded()
+        public void NewEditDeleteParameter_EachIsRecorded()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -360,7 +360,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L12_TypeValue_IsSavedAndRecorded()
+        public void TypeValue_IsSavedAndRecorded()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -377,7 +377,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L13_SearchByName_SelectsTheRowOrReportsNotFound()
+        public void SearchByName_SelectsTheRowOrReportsNotFound()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -418,7 +418,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L14_QueryRecords_ListsTheSelectedParametersNewestFirst()
+        public void QueryRecords_ListsTheSelectedParametersNewestFirst()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -432,7 +432,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L15_ExportRecords_WritesXls()
+        public void ExportRecords_WritesXls()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -447,7 +447,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L16_ExportThenImportXls_ReplacesStationParametersAsRecordedImports()
+        public void ExportThenImportXls_ReplacesStationParametersAsRecordedImports()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -473,7 +473,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L17_DownloadSingleStation_SwitchesTheSelectedStation()
+        public void DownloadSingleStation_SwitchesTheSelectedStation()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -487,7 +487,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L17_DownloadWholeLine_SkipsTheMasterThenItsDialogSwitchesIt()
+        public void DownloadWholeLine_SkipsTheMasterThenItsDialogSwitchesIt()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -503,7 +503,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L17_DownloadWholeLineWithoutMaster_ShowsToast()
+        public void DownloadWholeLineWithoutMaster_ShowsToast()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -518,7 +518,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L18_CheckBoxes_WriteTheirConfigValues()
+        public void CheckBoxes_WriteTheirConfigValues()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {
@@ -533,7 +533,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void L19_OtherRoleOrNoRole_GetsReadOnlyStationsAndParameters()
+        public void OtherRoleOrNoRole_GetsReadOnlyStationsAndParameters()
         {
             // null: no role is stored, as when no user is logged in.
             foreach (string role in new[] { "operator", null })
@@ -567,7 +567,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void X1_Texts_ComeFromTheLanguageFile()
+        public void Texts_ComeFromTheLanguageFile()
         {
             using (var ws = new Workspace(storage: "数据库"))
             {

@@ -50,7 +50,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void P1_Open_ListsSavedProducts()
+        public void Open_ListsSavedProducts()
         {
             using (var ws = new Workspace())
             {
@@ -62,7 +62,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void P2_NewProduct_IsSavedAndListed()
+        public void NewProduct_IsSavedAndListed()
         {
             using (var ws = new Workspace())
             {
@@ -75,7 +75,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void P3_RenameProduct_MovesParameterAndTestItemFiles()
+        public void RenameProduct_MovesParameterAndTestItemFiles()
         {
             using (var ws = WithProducts(Parm("p1", "5")))
             {
@@ -100,7 +100,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void P4_DeleteProduct_RemovesItAndItsParameterFile()
+        public void DeleteProduct_RemovesItAndItsParameterFile()
         {
             using (var ws = WithProducts(Parm("p1", "5")))
             {
@@ -114,7 +114,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void P5_ClickProduct_FillsGridWithItsParameters()
+        public void ClickProduct_FillsGridWithItsParameters()
         {
             using (var ws = WithProducts(Parm("p1", "5"), Parm("p2", "6")))
             {
@@ -131,7 +131,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void P6_NewParameter_IsSavedToTheProductFile()
+        public void NewParameter_IsSavedToTheProductFile()
         {
             using (var ws = WithProducts(Parm("p1", "5")))
             {
@@ -146,7 +146,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void P7_EditParameter_IsSaved()
+        public void EditParameter_IsSaved()
         {
             using (var ws = WithProducts(Parm("p1", "5"), Parm("p2", "6")))
             {
@@ -172,7 +172,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void P8_DeleteParameter_RemovesTheSelectedOne()
+        public void DeleteParameter_RemovesTheSelectedOne()
         {
             using (var ws = WithProducts(Parm("p1", "5"), Parm("p2", "6"), Parm("p3", "7")))
             {
@@ -187,7 +187,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void P9_TypeValue_IsSaved()
+        public void TypeValue_IsSaved()
         {
             using (var ws = WithProducts(Parm("p1", "5"), Parm("p2", "6")))
             {

@@ -58,7 +58,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T1_MesOffOnClient_ListsProductsAndShowsPickers()
+        public void MesOffOnClient_ListsProductsAndShowsPickers()
         {
             using (var ws = new Workspace())
             {
@@ -73,7 +73,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T1_MesOnOffClient_ListsPlcIpEntryAndHidesPickers()
+        public void MesOnOffClient_ListsPlcIpEntryAndHidesPickers()
         {
             using (var ws = new Workspace())
             {
@@ -92,7 +92,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T2_ClickProduct_FillsGridWithItsItems()
+        public void ClickProduct_FillsGridWithItsItems()
         {
             using (var ws = new Workspace())
             {
@@ -105,7 +105,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T3_NewTestItem_IsSavedAndShown()
+        public void NewTestItem_IsSavedAndShown()
         {
             using (var ws = new Workspace())
             {
@@ -121,7 +121,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T4_EditTestItem_IsSavedUnderItsId()
+        public void EditTestItem_IsSavedUnderItsId()
         {
             using (var ws = new Workspace())
             {
@@ -139,7 +139,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T5_DeleteTestItem_IsRemovedFromFileAndGrid()
+        public void DeleteTestItem_IsRemovedFromFileAndGrid()
         {
             using (var ws = new Workspace())
             {
@@ -153,7 +153,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T6_TypeValidLimit_IsSaved()
+        public void TypeValidLimit_IsSaved()
         {
             using (var ws = new Workspace())
             {
@@ -166,7 +166,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T7_CopyItemsFromOtherProduct_ReplacesSelectedProductsItems()
+        public void CopyItemsFromOtherProduct_ReplacesSelectedProductsItems()
         {
             using (var ws = new Workspace())
             {
@@ -186,7 +186,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T8_Export_WritesItemsToXls()
+        public void Export_WritesItemsToXls()
         {
             using (var ws = new Workspace())
             {
@@ -202,7 +202,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T9_Import_AppendsItemsAndSaves()
+        public void Import_AppendsItemsAndSaves()
         {
             using (var ws = new Workspace())
             {
@@ -221,7 +221,7 @@ namespace Plugin.ParameterSetting.Tests
         }
 
         [Fact]
-        public void T10_OtherRoleOrNoRole_GetsReadOnlyScreen()
+        public void OtherRoleOrNoRole_GetsReadOnlyScreen()
         {
             // null: no role is stored, as when no user is logged in.
             foreach (string role in new[] { "操作员", null })
