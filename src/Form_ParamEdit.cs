@@ -41,13 +41,13 @@ namespace Plugin.ParameterSetting
         {
             try
             {
-                 labelX1.Text = global::MultiLanguage.LanguageHelper.Instance.resources[string.Format("{0}", labelX1.Tag)];
-                 labelX5.Text = global::MultiLanguage.LanguageHelper.Instance.resources[string.Format("{0}", labelX5.Tag)];
-                 labelX4.Text = global::MultiLanguage.LanguageHelper.Instance.resources[string.Format("{0}",labelX4.Tag)];
-                 labelX2.Text = global::MultiLanguage.LanguageHelper.Instance.resources[string.Format("{0}", labelX2.Tag)];
-                 labelX3.Text = global::MultiLanguage.LanguageHelper.Instance.resources[string.Format("{0}", labelX3.Tag)];
-                 BtnOK.Text = global::MultiLanguage.LanguageHelper.Instance.resources[string.Format("{0}", BtnOK.Tag)];
-                 BtnCancel.Text = global::MultiLanguage.LanguageHelper.Instance.resources[string.Format("{0}", BtnCancel.Tag)];
+                 labelX1.Text = LanguageHelper.Instance.resources[string.Format("{0}", labelX1.Tag)];
+                 labelX5.Text = LanguageHelper.Instance.resources[string.Format("{0}", labelX5.Tag)];
+                 labelX4.Text = LanguageHelper.Instance.resources[string.Format("{0}",labelX4.Tag)];
+                 labelX2.Text = LanguageHelper.Instance.resources[string.Format("{0}", labelX2.Tag)];
+                 labelX3.Text = LanguageHelper.Instance.resources[string.Format("{0}", labelX3.Tag)];
+                 BtnOK.Text = LanguageHelper.Instance.resources[string.Format("{0}", BtnOK.Tag)];
+                 BtnCancel.Text = LanguageHelper.Instance.resources[string.Format("{0}", BtnCancel.Tag)];
                 
 
             }

@@ -141,7 +141,7 @@ namespace Plugin.ParameterSetting
             }
         }
         #endregion
-        #region From
+        #region Form
 
         private void Form_TestItem_Load(object sender, EventArgs e)
         {
